@@ -11,9 +11,7 @@ using Plugin.Settings;
 using IxteVan.Model;
 using System.Threading.Tasks;
 using System.ServiceModel;
-using IxteVan.ViewModel;
 using System.Linq;
-using IxteVan.ClassHelper;
 using Plugin.Multilingual;
 using System.Globalization;
 using Newtonsoft.Json;
@@ -28,7 +26,7 @@ namespace IxteVan
         /// Properties
         /// </summary>
         ///
-        public static MobileServiceClient clientService = new MobileServiceClient(new BasicHttpBinding(), new EndpointAddress("http://203.0.113.10:9999/gtas_transport/MobileService.svc"));
+        public static MobileServiceClient clientService = new MobileServiceClient(new BasicHttpBinding(), new EndpointAddress(Environment.GetEnvironmentVariable("MOBILE_SERVICE_URL") ?? "http://203.0.113.10:9999/gtas_transport/MobileService.svc"));
 
         #region Properties
 

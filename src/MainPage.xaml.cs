@@ -2,8 +2,6 @@ using System;
 using IxteVan.View;
 using IxteVan.Model;
 using System.ServiceModel;
-using IxteVan.Data;
-using IxteVan.Class;
 using IxteVan.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;

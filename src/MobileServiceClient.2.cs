@@ -1,3 +1,4 @@
+namespace IxteVan {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public partial class MobileServiceClient : System.ServiceModel.ClientBase<IMobileService>, IMobileService {
@@ -719,4 +720,5 @@ public partial class MobileServiceClient : System.ServiceModel.ClientBase<IMobil
     public void GetRequestListAsync(string user_name) {
         this.GetRequestListAsync(user_name, null);
     }
+}
 }

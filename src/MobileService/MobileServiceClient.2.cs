@@ -1,11 +1,9 @@
-namespace IxteVan.MobileService
+namespace IxteVan
 {
     using System.Diagnostics;
     using System.ServiceModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class MobileServiceClient : System.ServiceModel.ClientBase<IMobileService>, IMobileService {
         
         private void OnAbortAutoManagerApproveCompleted(object state) {
@@ -36,22 +34,22 @@ namespace IxteVan.MobileService
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginGetAutoManagerApprove(int CreateUserID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetAutoManagerApprove(int CreateUserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAutoManagerApprove(CreateUserID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndGetAutoManagerApprove(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetAutoManagerApprove(System.IAsyncResult result) {
             return base.Channel.EndGetAutoManagerApprove(result);
         }
         
         private System.IAsyncResult OnBeginGetAutoManagerApprove(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int CreateUserID = ((int)(inValues[0]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginGetAutoManagerApprove(CreateUserID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetAutoManagerApprove(CreateUserID, callback, asyncState);
         }
         
         private object[] OnEndGetAutoManagerApprove(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndGetAutoManagerApprove(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetAutoManagerApprove(result);
             return new object[] {
                     retVal};
         }
@@ -82,22 +80,22 @@ namespace IxteVan.MobileService
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginIsRealDRAVARIOManager(int UserID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginIsRealDRAVARIOManager(int UserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginIsRealDRAVARIOManager(UserID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool IxteVan.MobileService.IMobileService.EndIsRealDRAVARIOManager(System.IAsyncResult result) {
+        bool IxteVan.IMobileService.EndIsRealDRAVARIOManager(System.IAsyncResult result) {
             return base.Channel.EndIsRealDRAVARIOManager(result);
         }
         
         private System.IAsyncResult OnBeginIsRealDRAVARIOManager(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int UserID = ((int)(inValues[0]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginIsRealDRAVARIOManager(UserID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginIsRealDRAVARIOManager(UserID, callback, asyncState);
         }
         
         private object[] OnEndIsRealDRAVARIOManager(System.IAsyncResult result) {
-            bool retVal = ((IxteVan.MobileService.IMobileService)(this)).EndIsRealDRAVARIOManager(result);
+            bool retVal = ((IxteVan.IMobileService)(this)).EndIsRealDRAVARIOManager(result);
             return new object[] {
                     retVal};
         }
@@ -128,21 +126,21 @@ namespace IxteVan.MobileService
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginTestPu(System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginTestPu(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTestPu(callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndTestPu(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndTestPu(System.IAsyncResult result) {
             return base.Channel.EndTestPu(result);
         }
         
         private System.IAsyncResult OnBeginTestPu(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginTestPu(callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginTestPu(callback, asyncState);
         }
         
         private object[] OnEndTestPu(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndTestPu(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndTestPu(result);
             return new object[] {
                     retVal};
         }
@@ -237,13 +235,13 @@ namespace IxteVan.MobileService
             base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
         }
         
-        protected override IxteVan.MobileService.IMobileService CreateChannel() {
+        protected override IxteVan.IMobileService CreateChannel() {
             return new MobileServiceClientChannel(this);
         }
         
-        private class MobileServiceClientChannel : ChannelBase<IxteVan.MobileService.IMobileService>, IxteVan.MobileService.IMobileService {
+        private partial class MobileServiceClientChannel : ChannelBase<IxteVan.IMobileService>, IxteVan.IMobileService {
             
-            public MobileServiceClientChannel(System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService> client) : 
+            public MobileServiceClientChannel(System.ServiceModel.ClientBase<IxteVan.IMobileService> client) : 
                     base(client) {
             }
             

@@ -1,16 +1,14 @@
-namespace IxteVan.MobileService {
+namespace IxteVan {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class MobileServiceClient : System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>, IxteVan.MobileService.IMobileService {
+    public partial class MobileServiceClient : System.ServiceModel.ClientBase<IxteVan.IMobileService>, IxteVan.IMobileService {
 
         /// <remarks/>
         public void GettblRequestForwarderAsync(int StatusID, int CreatedBy, int DepartmentID, object userState) {
             if ((this.onBeginGettblRequestForwarderDelegate == null)) {
-                this.onBeginGettblRequestForwarderDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginGettblRequestForwarder);
+                this.onBeginGettblRequestForwarderDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGettblRequestForwarder);
             }
             if ((this.onEndGettblRequestForwarderDelegate == null)) {
-                this.onEndGettblRequestForwarderDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndGettblRequestForwarder);
+                this.onEndGettblRequestForwarderDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGettblRequestForwarder);
             }
             if ((this.onGettblRequestForwarderCompletedDelegate == null)) {
                 this.onGettblRequestForwarderCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGettblRequestForwarderCompleted);
@@ -22,29 +20,29 @@ namespace IxteVan.MobileService {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginGettblRequestForwarderDetail(int RForwarderID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGettblRequestForwarderDetail(int RForwarderID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGettblRequestForwarderDetail(RForwarderID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndGettblRequestForwarderDetail(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGettblRequestForwarderDetail(System.IAsyncResult result) {
             return base.Channel.EndGettblRequestForwarderDetail(result);
         }
 
         private System.IAsyncResult OnBeginGettblRequestForwarderDetail(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int RForwarderID = ((int)(inValues[0]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginGettblRequestForwarderDetail(RForwarderID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGettblRequestForwarderDetail(RForwarderID, callback, asyncState);
         }
 
         private object[] OnEndGettblRequestForwarderDetail(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndGettblRequestForwarderDetail(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGettblRequestForwarderDetail(result);
             return new object[] {
                     retVal};
         }
 
         private void OnGettblRequestForwarderDetailCompleted(object state) {
             if ((this.GettblRequestForwarderDetailCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GettblRequestForwarderDetailCompleted(this, new GettblRequestForwarderDetailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -57,10 +55,10 @@ namespace IxteVan.MobileService {
         /// <remarks/>
         public void GettblRequestForwarderDetailAsync(int RForwarderID, object userState) {
             if ((this.onBeginGettblRequestForwarderDetailDelegate == null)) {
-                this.onBeginGettblRequestForwarderDetailDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginGettblRequestForwarderDetail);
+                this.onBeginGettblRequestForwarderDetailDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGettblRequestForwarderDetail);
             }
             if ((this.onEndGettblRequestForwarderDetailDelegate == null)) {
-                this.onEndGettblRequestForwarderDetailDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndGettblRequestForwarderDetail);
+                this.onEndGettblRequestForwarderDetailDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGettblRequestForwarderDetail);
             }
             if ((this.onGettblRequestForwarderDetailCompletedDelegate == null)) {
                 this.onGettblRequestForwarderDetailCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGettblRequestForwarderDetailCompleted);
@@ -70,12 +68,12 @@ namespace IxteVan.MobileService {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginApproveForwarder(int RForwarderID, bool approve, int ManagerID, string ManagerRemarks, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginApproveForwarder(int RForwarderID, bool approve, int ManagerID, string ManagerRemarks, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginApproveForwarder(RForwarderID, approve, ManagerID, ManagerRemarks, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        bool IxteVan.MobileService.IMobileService.EndApproveForwarder(System.IAsyncResult result) {
+        bool IxteVan.IMobileService.EndApproveForwarder(System.IAsyncResult result) {
             return base.Channel.EndApproveForwarder(result);
         }
 
@@ -84,18 +82,18 @@ namespace IxteVan.MobileService {
             bool approve = ((bool)(inValues[1]));
             int ManagerID = ((int)(inValues[2]));
             string ManagerRemarks = ((string)(inValues[3]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginApproveForwarder(RForwarderID, approve, ManagerID, ManagerRemarks, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginApproveForwarder(RForwarderID, approve, ManagerID, ManagerRemarks, callback, asyncState);
         }
 
         private object[] OnEndApproveForwarder(System.IAsyncResult result) {
-            bool retVal = ((IxteVan.MobileService.IMobileService)(this)).EndApproveForwarder(result);
+            bool retVal = ((IxteVan.IMobileService)(this)).EndApproveForwarder(result);
             return new object[] {
                     retVal};
         }
 
         private void OnApproveForwarderCompleted(object state) {
             if ((this.ApproveForwarderCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.ApproveForwarderCompleted(this, new ApproveForwarderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -108,10 +106,10 @@ namespace IxteVan.MobileService {
         /// <remarks/>
         public void ApproveForwarderAsync(int RForwarderID, bool approve, int ManagerID, string ManagerRemarks, object userState) {
             if ((this.onBeginApproveForwarderDelegate == null)) {
-                this.onBeginApproveForwarderDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginApproveForwarder);
+                this.onBeginApproveForwarderDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginApproveForwarder);
             }
             if ((this.onEndApproveForwarderDelegate == null)) {
-                this.onEndApproveForwarderDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndApproveForwarder);
+                this.onEndApproveForwarderDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndApproveForwarder);
             }
             if ((this.onApproveForwarderCompletedDelegate == null)) {
                 this.onApproveForwarderCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnApproveForwarderCompleted);
@@ -124,29 +122,29 @@ namespace IxteVan.MobileService {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginForwarderTracking(string AirwayBill, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginForwarderTracking(string AirwayBill, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginForwarderTracking(AirwayBill, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndForwarderTracking(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndForwarderTracking(System.IAsyncResult result) {
             return base.Channel.EndForwarderTracking(result);
         }
 
         private System.IAsyncResult OnBeginForwarderTracking(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AirwayBill = ((string)(inValues[0]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginForwarderTracking(AirwayBill, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginForwarderTracking(AirwayBill, callback, asyncState);
         }
 
         private object[] OnEndForwarderTracking(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndForwarderTracking(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndForwarderTracking(result);
             return new object[] {
                     retVal};
         }
 
         private void OnForwarderTrackingCompleted(object state) {
             if ((this.ForwarderTrackingCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.ForwarderTrackingCompleted(this, new ForwarderTrackingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -159,10 +157,10 @@ namespace IxteVan.MobileService {
         /// <remarks/>
         public void ForwarderTrackingAsync(string AirwayBill, object userState) {
             if ((this.onBeginForwarderTrackingDelegate == null)) {
-                this.onBeginForwarderTrackingDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginForwarderTracking);
+                this.onBeginForwarderTrackingDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginForwarderTracking);
             }
             if ((this.onEndForwarderTrackingDelegate == null)) {
-                this.onEndForwarderTrackingDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndForwarderTracking);
+                this.onEndForwarderTrackingDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndForwarderTracking);
             }
             if ((this.onForwarderTrackingCompletedDelegate == null)) {
                 this.onForwarderTrackingCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnForwarderTrackingCompleted);
@@ -172,12 +170,12 @@ namespace IxteVan.MobileService {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginUpdateUserPincode(int userid, string PinCode, string PinCodeold, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginUpdateUserPincode(int userid, string PinCode, string PinCodeold, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateUserPincode(userid, PinCode, PinCodeold, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int IxteVan.MobileService.IMobileService.EndUpdateUserPincode(System.IAsyncResult result) {
+        int IxteVan.IMobileService.EndUpdateUserPincode(System.IAsyncResult result) {
             return base.Channel.EndUpdateUserPincode(result);
         }
 
@@ -185,18 +183,18 @@ namespace IxteVan.MobileService {
             int userid = ((int)(inValues[0]));
             string PinCode = ((string)(inValues[1]));
             string PinCodeold = ((string)(inValues[2]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginUpdateUserPincode(userid, PinCode, PinCodeold, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginUpdateUserPincode(userid, PinCode, PinCodeold, callback, asyncState);
         }
 
         private object[] OnEndUpdateUserPincode(System.IAsyncResult result) {
-            int retVal = ((IxteVan.MobileService.IMobileService)(this)).EndUpdateUserPincode(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndUpdateUserPincode(result);
             return new object[] {
                     retVal};
         }
 
         private void OnUpdateUserPincodeCompleted(object state) {
             if ((this.UpdateUserPincodeCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateUserPincodeCompleted(this, new UpdateUserPincodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -209,10 +207,10 @@ namespace IxteVan.MobileService {
         /// <remarks/>
         public void UpdateUserPincodeAsync(int userid, string PinCode, string PinCodeold, object userState) {
             if ((this.onBeginUpdateUserPincodeDelegate == null)) {
-                this.onBeginUpdateUserPincodeDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginUpdateUserPincode);
+                this.onBeginUpdateUserPincodeDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginUpdateUserPincode);
             }
             if ((this.onEndUpdateUserPincodeDelegate == null)) {
-                this.onEndUpdateUserPincodeDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndUpdateUserPincode);
+                this.onEndUpdateUserPincodeDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndUpdateUserPincode);
             }
             if ((this.onUpdateUserPincodeCompletedDelegate == null)) {
                 this.onUpdateUserPincodeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateUserPincodeCompleted);
@@ -224,12 +222,12 @@ namespace IxteVan.MobileService {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginUpdateRequestGoods(int RequestGoodID, int FromLocationID, int ToLocationID, int QuotationTypeID, int GoodsUnitID, decimal QuantityOfGoodsUnit, int GoodsUnitID2, decimal QuantityOfGoodsUnit2, int GoodsUnitID3, decimal QuantityOfGoodsUnit3, int UnitConfirmID, decimal QtyConfirm, System.DateTime ExpectedDepartureDate, System.DateTime ExpectedArrivalDate, string PO, string LOT, string RemarksRequester, string RemarksCoordinator, int RequestGoodsStatusID, int CreateUserID, int GoodsUnitID4, decimal QuantityOfGoodsUnit4, int PriorityID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginUpdateRequestGoods(int RequestGoodID, int FromLocationID, int ToLocationID, int QuotationTypeID, int GoodsUnitID, decimal QuantityOfGoodsUnit, int GoodsUnitID2, decimal QuantityOfGoodsUnit2, int GoodsUnitID3, decimal QuantityOfGoodsUnit3, int UnitConfirmID, decimal QtyConfirm, System.DateTime ExpectedDepartureDate, System.DateTime ExpectedArrivalDate, string PO, string LOT, string RemarksRequester, string RemarksCoordinator, int RequestGoodsStatusID, int CreateUserID, int GoodsUnitID4, decimal QuantityOfGoodsUnit4, int PriorityID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateRequestGoods(RequestGoodID, FromLocationID, ToLocationID, QuotationTypeID, GoodsUnitID, QuantityOfGoodsUnit, GoodsUnitID2, QuantityOfGoodsUnit2, GoodsUnitID3, QuantityOfGoodsUnit3, UnitConfirmID, QtyConfirm, ExpectedDepartureDate, ExpectedArrivalDate, PO, LOT, RemarksRequester, RemarksCoordinator, RequestGoodsStatusID, CreateUserID, GoodsUnitID4, QuantityOfGoodsUnit4, PriorityID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int IxteVan.MobileService.IMobileService.EndUpdateRequestGoods(System.IAsyncResult result) {
+        int IxteVan.IMobileService.EndUpdateRequestGoods(System.IAsyncResult result) {
             return base.Channel.EndUpdateRequestGoods(result);
         }
 
@@ -257,18 +255,18 @@ namespace IxteVan.MobileService {
             int GoodsUnitID4 = ((int)(inValues[20]));
             decimal QuantityOfGoodsUnit4 = ((decimal)(inValues[21]));
             int PriorityID = ((int)(inValues[22]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginUpdateRequestGoods(RequestGoodID, FromLocationID, ToLocationID, QuotationTypeID, GoodsUnitID, QuantityOfGoodsUnit, GoodsUnitID2, QuantityOfGoodsUnit2, GoodsUnitID3, QuantityOfGoodsUnit3, UnitConfirmID, QtyConfirm, ExpectedDepartureDate, ExpectedArrivalDate, PO, LOT, RemarksRequester, RemarksCoordinator, RequestGoodsStatusID, CreateUserID, GoodsUnitID4, QuantityOfGoodsUnit4, PriorityID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginUpdateRequestGoods(RequestGoodID, FromLocationID, ToLocationID, QuotationTypeID, GoodsUnitID, QuantityOfGoodsUnit, GoodsUnitID2, QuantityOfGoodsUnit2, GoodsUnitID3, QuantityOfGoodsUnit3, UnitConfirmID, QtyConfirm, ExpectedDepartureDate, ExpectedArrivalDate, PO, LOT, RemarksRequester, RemarksCoordinator, RequestGoodsStatusID, CreateUserID, GoodsUnitID4, QuantityOfGoodsUnit4, PriorityID, callback, asyncState);
         }
 
         private object[] OnEndUpdateRequestGoods(System.IAsyncResult result) {
-            int retVal = ((IxteVan.MobileService.IMobileService)(this)).EndUpdateRequestGoods(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndUpdateRequestGoods(result);
             return new object[] {
                     retVal};
         }
 
         private void OnUpdateRequestGoodsCompleted(object state) {
             if ((this.UpdateRequestGoodsCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.UpdateRequestGoodsCompleted(this, new UpdateRequestGoodsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -281,10 +279,10 @@ namespace IxteVan.MobileService {
         /// <remarks/>
         public void UpdateRequestGoodsAsync(int RequestGoodID, int FromLocationID, int ToLocationID, int QuotationTypeID, int GoodsUnitID, decimal QuantityOfGoodsUnit, int GoodsUnitID2, decimal QuantityOfGoodsUnit2, int GoodsUnitID3, decimal QuantityOfGoodsUnit3, int UnitConfirmID, decimal QtyConfirm, System.DateTime ExpectedDepartureDate, System.DateTime ExpectedArrivalDate, string PO, string LOT, string RemarksRequester, string RemarksCoordinator, int RequestGoodsStatusID, int CreateUserID, int GoodsUnitID4, decimal QuantityOfGoodsUnit4, int PriorityID, object userState) {
             if ((this.onBeginUpdateRequestGoodsDelegate == null)) {
-                this.onBeginUpdateRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginUpdateRequestGoods);
+                this.onBeginUpdateRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginUpdateRequestGoods);
             }
             if ((this.onEndUpdateRequestGoodsDelegate == null)) {
-                this.onEndUpdateRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndUpdateRequestGoods);
+                this.onEndUpdateRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndUpdateRequestGoods);
             }
             if ((this.onUpdateRequestGoodsCompletedDelegate == null)) {
                 this.onUpdateRequestGoodsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateRequestGoodsCompleted);
@@ -316,29 +314,29 @@ namespace IxteVan.MobileService {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginGetAllUserDepartment(int DepartmentID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetAllUserDepartment(int DepartmentID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAllUserDepartment(DepartmentID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndGetAllUserDepartment(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetAllUserDepartment(System.IAsyncResult result) {
             return base.Channel.EndGetAllUserDepartment(result);
         }
 
         private System.IAsyncResult OnBeginGetAllUserDepartment(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int DepartmentID = ((int)(inValues[0]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginGetAllUserDepartment(DepartmentID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetAllUserDepartment(DepartmentID, callback, asyncState);
         }
 
         private object[] OnEndGetAllUserDepartment(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndGetAllUserDepartment(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetAllUserDepartment(result);
             return new object[] {
                     retVal};
         }
 
         private void OnGetAllUserDepartmentCompleted(object state) {
             if ((this.GetAllUserDepartmentCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetAllUserDepartmentCompleted(this, new GetAllUserDepartmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -351,10 +349,10 @@ namespace IxteVan.MobileService {
         /// <remarks/>
         public void GetAllUserDepartmentAsync(int DepartmentID, object userState) {
             if ((this.onBeginGetAllUserDepartmentDelegate == null)) {
-                this.onBeginGetAllUserDepartmentDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginGetAllUserDepartment);
+                this.onBeginGetAllUserDepartmentDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGetAllUserDepartment);
             }
             if ((this.onEndGetAllUserDepartmentDelegate == null)) {
-                this.onEndGetAllUserDepartmentDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndGetAllUserDepartment);
+                this.onEndGetAllUserDepartmentDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGetAllUserDepartment);
             }
             if ((this.onGetAllUserDepartmentCompletedDelegate == null)) {
                 this.onGetAllUserDepartmentCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAllUserDepartmentCompleted);
@@ -366,13 +364,13 @@ namespace IxteVan.MobileService {
 
         //AutoApprove
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginRunAutoManagerApprove(System.DateTime BeginDate, System.DateTime EndDate, int CreateUserID, int DelegavyUserID, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IxteVan.IMobileService.BeginRunAutoManagerApprove(System.DateTime BeginDate, System.DateTime EndDate, int CreateUserID, int DelegavyUserID, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginRunAutoManagerApprove(BeginDate, EndDate, CreateUserID, DelegavyUserID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int IxteVan.MobileService.IMobileService.EndRunAutoManagerApprove(System.IAsyncResult result)
+        int IxteVan.IMobileService.EndRunAutoManagerApprove(System.IAsyncResult result)
         {
             return base.Channel.EndRunAutoManagerApprove(result);
         }
@@ -383,12 +381,12 @@ namespace IxteVan.MobileService {
             System.DateTime EndDate = ((System.DateTime)(inValues[1]));
             int CreateUserID = ((int)(inValues[2]));
             int DelegavyUserID = ((int)(inValues[3]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginRunAutoManagerApprove(BeginDate, EndDate, CreateUserID, DelegavyUserID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginRunAutoManagerApprove(BeginDate, EndDate, CreateUserID, DelegavyUserID, callback, asyncState);
         }
 
         private object[] OnEndRunAutoManagerApprove(System.IAsyncResult result)
         {
-            int retVal = ((IxteVan.MobileService.IMobileService)(this)).EndRunAutoManagerApprove(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndRunAutoManagerApprove(result);
             return new object[] {
                     retVal};
         }
@@ -397,7 +395,7 @@ namespace IxteVan.MobileService {
         {
             if ((this.RunAutoManagerApproveCompleted != null))
             {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.RunAutoManagerApproveCompleted(this, new RunAutoManagerApproveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -413,11 +411,11 @@ namespace IxteVan.MobileService {
         {
             if ((this.onBeginRunAutoManagerApproveDelegate == null))
             {
-                this.onBeginRunAutoManagerApproveDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginRunAutoManagerApprove);
+                this.onBeginRunAutoManagerApproveDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginRunAutoManagerApprove);
             }
             if ((this.onEndRunAutoManagerApproveDelegate == null))
             {
-                this.onEndRunAutoManagerApproveDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndRunAutoManagerApprove);
+                this.onEndRunAutoManagerApproveDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndRunAutoManagerApprove);
             }
             if ((this.onRunAutoManagerApproveCompletedDelegate == null))
             {
@@ -434,13 +432,13 @@ namespace IxteVan.MobileService {
 
         //PauseAutoApprove
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginPauseAutoManagerApprove(System.DateTime BeginDate, System.DateTime EndDate, int CreateUserID, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IxteVan.IMobileService.BeginPauseAutoManagerApprove(System.DateTime BeginDate, System.DateTime EndDate, int CreateUserID, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginPauseAutoManagerApprove(BeginDate, EndDate, CreateUserID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int IxteVan.MobileService.IMobileService.EndPauseAutoManagerApprove(System.IAsyncResult result)
+        int IxteVan.IMobileService.EndPauseAutoManagerApprove(System.IAsyncResult result)
         {
             return base.Channel.EndPauseAutoManagerApprove(result);
         }
@@ -450,12 +448,12 @@ namespace IxteVan.MobileService {
             System.DateTime BeginDate = ((System.DateTime)(inValues[0]));
             System.DateTime EndDate = ((System.DateTime)(inValues[1]));
             int CreateUserID = ((int)(inValues[2]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginPauseAutoManagerApprove(BeginDate, EndDate, CreateUserID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginPauseAutoManagerApprove(BeginDate, EndDate, CreateUserID, callback, asyncState);
         }
 
         private object[] OnEndPauseAutoManagerApprove(System.IAsyncResult result)
         {
-            int retVal = ((IxteVan.MobileService.IMobileService)(this)).EndPauseAutoManagerApprove(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndPauseAutoManagerApprove(result);
             return new object[] {
                     retVal};
         }
@@ -464,7 +462,7 @@ namespace IxteVan.MobileService {
         {
             if ((this.PauseAutoManagerApproveCompleted != null))
             {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.PauseAutoManagerApproveCompleted(this, new PauseAutoManagerApproveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -480,11 +478,11 @@ namespace IxteVan.MobileService {
         {
             if ((this.onBeginPauseAutoManagerApproveDelegate == null))
             {
-                this.onBeginPauseAutoManagerApproveDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginPauseAutoManagerApprove);
+                this.onBeginPauseAutoManagerApproveDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginPauseAutoManagerApprove);
             }
             if ((this.onEndPauseAutoManagerApproveDelegate == null))
             {
-                this.onEndPauseAutoManagerApproveDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndPauseAutoManagerApprove);
+                this.onEndPauseAutoManagerApproveDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndPauseAutoManagerApprove);
             }
             if ((this.onPauseAutoManagerApproveCompletedDelegate == null))
             {
@@ -501,13 +499,13 @@ namespace IxteVan.MobileService {
         //AbortAutoApprove
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginAbortAutoManagerApprove(System.DateTime BeginDate, System.DateTime EndDate, int CreateUserID, System.AsyncCallback callback, object asyncState)
+        System.IAsyncResult IxteVan.IMobileService.BeginAbortAutoManagerApprove(System.DateTime BeginDate, System.DateTime EndDate, int CreateUserID, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginAbortAutoManagerApprove(BeginDate, EndDate, CreateUserID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int IxteVan.MobileService.IMobileService.EndAbortAutoManagerApprove(System.IAsyncResult result)
+        int IxteVan.IMobileService.EndAbortAutoManagerApprove(System.IAsyncResult result)
         {
             return base.Channel.EndAbortAutoManagerApprove(result);
         }
@@ -517,12 +515,12 @@ namespace IxteVan.MobileService {
             System.DateTime BeginDate = ((System.DateTime)(inValues[0]));
             System.DateTime EndDate = ((System.DateTime)(inValues[1]));
             int CreateUserID = ((int)(inValues[2]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginAbortAutoManagerApprove(BeginDate, EndDate, CreateUserID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginAbortAutoManagerApprove(BeginDate, EndDate, CreateUserID, callback, asyncState);
         }
 
         private object[] OnEndAbortAutoManagerApprove(System.IAsyncResult result)
         {
-            int retVal = ((IxteVan.MobileService.IMobileService)(this)).EndAbortAutoManagerApprove(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndAbortAutoManagerApprove(result);
             return new object[] {
                     retVal};
         }

@@ -1,17 +1,17 @@
-namespace IxteVan.MobileService {
+namespace IxteVan {
 
 
-    public partial class MobileServiceClient : System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>, IxteVan.MobileService.IMobileService {
+    public partial class MobileServiceClient : System.ServiceModel.ClientBase<IxteVan.IMobileService>, IxteVan.IMobileService {
         /// <summary>
         /// The same lazy delegate setup and InvokeAsync pattern as the other operations. user_name
         /// travels as the only element of the argument array.
         /// </summary>
         public void GetRequestListAsync(string user_name, object userState) {
             if ((this.onBeginGetRequestListDelegate == null)) {
-                this.onBeginGetRequestListDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestList);
+                this.onBeginGetRequestListDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestList);
             }
             if ((this.onEndGetRequestListDelegate == null)) {
-                this.onEndGetRequestListDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndGetRequestList);
+                this.onEndGetRequestListDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGetRequestList);
             }
             if ((this.onGetRequestListCompletedDelegate == null)) {
                 this.onGetRequestListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequestListCompleted);
@@ -27,12 +27,12 @@ namespace IxteVan.MobileService {
         /// callable through IMobileService and is the path the event-based Async methods use.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginGet_User_Contact(int UserID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGet_User_Contact(int UserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGet_User_Contact(UserID, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndGet_User_Contact(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGet_User_Contact(System.IAsyncResult result) {
             return base.Channel.EndGet_User_Contact(result);
         }
 
@@ -44,7 +44,7 @@ namespace IxteVan.MobileService {
             int UserID = ((int)(inValues[0]));
             // This calls through the interface cast because the Begin and End methods are explicit
             // interface implementations and cannot be reached by name on this class.
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginGet_User_Contact(UserID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGet_User_Contact(UserID, callback, asyncState);
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace IxteVan.MobileService {
         /// this array to the completed callback as e.Results.
         /// </summary>
         private object[] OnEndGet_User_Contact(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndGet_User_Contact(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGet_User_Contact(result);
             return new object[] {
                     retVal};
         }
@@ -71,8 +71,8 @@ namespace IxteVan.MobileService {
                 // this cast holds. Any exception thrown by EndGet_User_Contact arrives here in
                 // e.Error rather than being thrown to the caller, and Results should not be relied
                 // on when Error is set.
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Get_User_ContactCompleted(this, new IxteVan.MobileService.Get_User_ContactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                this.Get_User_ContactCompleted(this, new IxteVan.Get_User_ContactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -89,10 +89,10 @@ namespace IxteVan.MobileService {
             // call on this client. Later calls never allocate new ones, and clearing a field only
             // forces it to be recreated.
             if ((this.onBeginGet_User_ContactDelegate == null)) {
-                this.onBeginGet_User_ContactDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginGet_User_Contact);
+                this.onBeginGet_User_ContactDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGet_User_Contact);
             }
             if ((this.onEndGet_User_ContactDelegate == null)) {
-                this.onEndGet_User_ContactDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndGet_User_Contact);
+                this.onEndGet_User_ContactDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGet_User_Contact);
             }
             if ((this.onGet_User_ContactCompletedDelegate == null)) {
                 this.onGet_User_ContactCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGet_User_ContactCompleted);
@@ -105,12 +105,12 @@ namespace IxteVan.MobileService {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginGettblLocation(int LocationID, int start, int totalrows, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGettblLocation(int LocationID, int start, int totalrows, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGettblLocation(LocationID, start, totalrows, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndGettblLocation(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGettblLocation(System.IAsyncResult result) {
             return base.Channel.EndGettblLocation(result);
         }
 
@@ -122,11 +122,11 @@ namespace IxteVan.MobileService {
             int LocationID = ((int)(inValues[0]));
             int start = ((int)(inValues[1]));
             int totalrows = ((int)(inValues[2]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginGettblLocation(LocationID, start, totalrows, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGettblLocation(LocationID, start, totalrows, callback, asyncState);
         }
 
         private object[] OnEndGettblLocation(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndGettblLocation(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGettblLocation(result);
             return new object[] {
                     retVal};
         }
@@ -137,8 +137,8 @@ namespace IxteVan.MobileService {
         /// </summary>
         private void OnGettblLocationCompleted(object state) {
             if ((this.GettblLocationCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GettblLocationCompleted(this, new IxteVan.MobileService.GettblLocationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GettblLocationCompleted(this, new IxteVan.GettblLocationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -148,10 +148,10 @@ namespace IxteVan.MobileService {
 
         public void GettblLocationAsync(int LocationID, int start, int totalrows, object userState) {
             if ((this.onBeginGettblLocationDelegate == null)) {
-                this.onBeginGettblLocationDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginGettblLocation);
+                this.onBeginGettblLocationDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGettblLocation);
             }
             if ((this.onEndGettblLocationDelegate == null)) {
-                this.onEndGettblLocationDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndGettblLocation);
+                this.onEndGettblLocationDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGettblLocation);
             }
             if ((this.onGettblLocationCompletedDelegate == null)) {
                 this.onGettblLocationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGettblLocationCompleted);
@@ -165,12 +165,12 @@ namespace IxteVan.MobileService {
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginGettblClassDetail(int ClassCode, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGettblClassDetail(int ClassCode, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGettblClassDetail(ClassCode, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndGettblClassDetail(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGettblClassDetail(System.IAsyncResult result) {
             return base.Channel.EndGettblClassDetail(result);
         }
 
@@ -179,11 +179,11 @@ namespace IxteVan.MobileService {
         /// </summary>
         private System.IAsyncResult OnBeginGettblClassDetail(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int ClassCode = ((int)(inValues[0]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginGettblClassDetail(ClassCode, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGettblClassDetail(ClassCode, callback, asyncState);
         }
 
         private object[] OnEndGettblClassDetail(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndGettblClassDetail(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGettblClassDetail(result);
             return new object[] {
                     retVal};
         }
@@ -194,8 +194,8 @@ namespace IxteVan.MobileService {
         /// </summary>
         private void OnGettblClassDetailCompleted(object state) {
             if ((this.GettblClassDetailCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GettblClassDetailCompleted(this, new IxteVan.MobileService.GettblClassDetailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GettblClassDetailCompleted(this, new IxteVan.GettblClassDetailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -205,10 +205,10 @@ namespace IxteVan.MobileService {
 
         public void GettblClassDetailAsync(int ClassCode, object userState) {
             if ((this.onBeginGettblClassDetailDelegate == null)) {
-                this.onBeginGettblClassDetailDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginGettblClassDetail);
+                this.onBeginGettblClassDetailDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGettblClassDetail);
             }
             if ((this.onEndGettblClassDetailDelegate == null)) {
-                this.onEndGettblClassDetailDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndGettblClassDetail);
+                this.onEndGettblClassDetailDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGettblClassDetail);
             }
             if ((this.onGettblClassDetailCompletedDelegate == null)) {
                 this.onGettblClassDetailCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGettblClassDetailCompleted);
@@ -218,12 +218,12 @@ namespace IxteVan.MobileService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginAddtblRequestCommand(int RequestCommandTypeID, string DeviceInfo, int CreateUserID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginAddtblRequestCommand(int RequestCommandTypeID, string DeviceInfo, int CreateUserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddtblRequestCommand(RequestCommandTypeID, DeviceInfo, CreateUserID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int IxteVan.MobileService.IMobileService.EndAddtblRequestCommand(System.IAsyncResult result) {
+        int IxteVan.IMobileService.EndAddtblRequestCommand(System.IAsyncResult result) {
             return base.Channel.EndAddtblRequestCommand(result);
         }
         
@@ -235,11 +235,11 @@ namespace IxteVan.MobileService {
             int RequestCommandTypeID = ((int)(inValues[0]));
             string DeviceInfo = ((string)(inValues[1]));
             int CreateUserID = ((int)(inValues[2]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginAddtblRequestCommand(RequestCommandTypeID, DeviceInfo, CreateUserID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginAddtblRequestCommand(RequestCommandTypeID, DeviceInfo, CreateUserID, callback, asyncState);
         }
         
         private object[] OnEndAddtblRequestCommand(System.IAsyncResult result) {
-            int retVal = ((IxteVan.MobileService.IMobileService)(this)).EndAddtblRequestCommand(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndAddtblRequestCommand(result);
             return new object[] {
                     retVal};
         }
@@ -250,8 +250,8 @@ namespace IxteVan.MobileService {
         /// </summary>
         private void OnAddtblRequestCommandCompleted(object state) {
             if ((this.AddtblRequestCommandCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddtblRequestCommandCompleted(this, new IxteVan.MobileService.AddtblRequestCommandCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                this.AddtblRequestCommandCompleted(this, new IxteVan.AddtblRequestCommandCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -261,10 +261,10 @@ namespace IxteVan.MobileService {
         
         public void AddtblRequestCommandAsync(int RequestCommandTypeID, string DeviceInfo, int CreateUserID, object userState) {
             if ((this.onBeginAddtblRequestCommandDelegate == null)) {
-                this.onBeginAddtblRequestCommandDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginAddtblRequestCommand);
+                this.onBeginAddtblRequestCommandDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginAddtblRequestCommand);
             }
             if ((this.onEndAddtblRequestCommandDelegate == null)) {
-                this.onEndAddtblRequestCommandDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndAddtblRequestCommand);
+                this.onEndAddtblRequestCommandDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndAddtblRequestCommand);
             }
             if ((this.onAddtblRequestCommandCompletedDelegate == null)) {
                 this.onAddtblRequestCommandCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAddtblRequestCommandCompleted);
@@ -278,12 +278,12 @@ namespace IxteVan.MobileService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginAddtblRequestGoods(int RequestCommandID, int FromLocationID, int ToLocationID, int QuotationTypeID, int GoodsUnitID, decimal QuantityOfGoodsUnit, int GoodsUnitID2, decimal QuantityOfGoodsUnit2, int GoodsUnitID3, decimal QuantityOfGoodsUnit3, int UnitConfirmID, decimal QtyConfirm, System.DateTime ExpectedDepartureDate, System.DateTime ExpectedArrivalDate, string PO, string LOT, string RemarksRequester, string RemarksCoordinator, int RequestGoodsStatusID, int CreateUserID, int GoodsUnitID4, decimal QuantityOfGoodsUnit4, int PriorityID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginAddtblRequestGoods(int RequestCommandID, int FromLocationID, int ToLocationID, int QuotationTypeID, int GoodsUnitID, decimal QuantityOfGoodsUnit, int GoodsUnitID2, decimal QuantityOfGoodsUnit2, int GoodsUnitID3, decimal QuantityOfGoodsUnit3, int UnitConfirmID, decimal QtyConfirm, System.DateTime ExpectedDepartureDate, System.DateTime ExpectedArrivalDate, string PO, string LOT, string RemarksRequester, string RemarksCoordinator, int RequestGoodsStatusID, int CreateUserID, int GoodsUnitID4, decimal QuantityOfGoodsUnit4, int PriorityID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddtblRequestGoods(RequestCommandID, FromLocationID, ToLocationID, QuotationTypeID, GoodsUnitID, QuantityOfGoodsUnit, GoodsUnitID2, QuantityOfGoodsUnit2, GoodsUnitID3, QuantityOfGoodsUnit3, UnitConfirmID, QtyConfirm, ExpectedDepartureDate, ExpectedArrivalDate, PO, LOT, RemarksRequester, RemarksCoordinator, RequestGoodsStatusID, CreateUserID, GoodsUnitID4, QuantityOfGoodsUnit4, PriorityID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int IxteVan.MobileService.IMobileService.EndAddtblRequestGoods(System.IAsyncResult result) {
+        int IxteVan.IMobileService.EndAddtblRequestGoods(System.IAsyncResult result) {
             return base.Channel.EndAddtblRequestGoods(result);
         }
         
@@ -319,7 +319,7 @@ namespace IxteVan.MobileService {
             int GoodsUnitID4 = ((int)(inValues[20]));
             decimal QuantityOfGoodsUnit4 = ((decimal)(inValues[21]));
             int PriorityID = ((int)(inValues[22]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginAddtblRequestGoods(RequestCommandID, FromLocationID, ToLocationID, QuotationTypeID, GoodsUnitID, QuantityOfGoodsUnit, GoodsUnitID2, QuantityOfGoodsUnit2, GoodsUnitID3, QuantityOfGoodsUnit3, UnitConfirmID, QtyConfirm, ExpectedDepartureDate, ExpectedArrivalDate, PO, LOT, RemarksRequester, RemarksCoordinator, RequestGoodsStatusID, CreateUserID, GoodsUnitID4, QuantityOfGoodsUnit4, PriorityID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginAddtblRequestGoods(RequestCommandID, FromLocationID, ToLocationID, QuotationTypeID, GoodsUnitID, QuantityOfGoodsUnit, GoodsUnitID2, QuantityOfGoodsUnit2, GoodsUnitID3, QuantityOfGoodsUnit3, UnitConfirmID, QtyConfirm, ExpectedDepartureDate, ExpectedArrivalDate, PO, LOT, RemarksRequester, RemarksCoordinator, RequestGoodsStatusID, CreateUserID, GoodsUnitID4, QuantityOfGoodsUnit4, PriorityID, callback, asyncState);
         }
         
         /// <summary>
@@ -327,7 +327,7 @@ namespace IxteVan.MobileService {
         /// AddtblRequestGoodsCompleted.
         /// </summary>
         private object[] OnEndAddtblRequestGoods(System.IAsyncResult result) {
-            int retVal = ((IxteVan.MobileService.IMobileService)(this)).EndAddtblRequestGoods(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndAddtblRequestGoods(result);
             return new object[] {
                     retVal};
         }
@@ -338,8 +338,8 @@ namespace IxteVan.MobileService {
         /// </summary>
         private void OnAddtblRequestGoodsCompleted(object state) {
             if ((this.AddtblRequestGoodsCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddtblRequestGoodsCompleted(this, new IxteVan.MobileService.AddtblRequestGoodsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                this.AddtblRequestGoodsCompleted(this, new IxteVan.AddtblRequestGoodsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -354,10 +354,10 @@ namespace IxteVan.MobileService {
         /// </summary>
         public void AddtblRequestGoodsAsync(int RequestCommandID, int FromLocationID, int ToLocationID, int QuotationTypeID, int GoodsUnitID, decimal QuantityOfGoodsUnit, int GoodsUnitID2, decimal QuantityOfGoodsUnit2, int GoodsUnitID3, decimal QuantityOfGoodsUnit3, int UnitConfirmID, decimal QtyConfirm, System.DateTime ExpectedDepartureDate, System.DateTime ExpectedArrivalDate, string PO, string LOT, string RemarksRequester, string RemarksCoordinator, int RequestGoodsStatusID, int CreateUserID, int GoodsUnitID4, decimal QuantityOfGoodsUnit4, int PriorityID, object userState) {
             if ((this.onBeginAddtblRequestGoodsDelegate == null)) {
-                this.onBeginAddtblRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginAddtblRequestGoods);
+                this.onBeginAddtblRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginAddtblRequestGoods);
             }
             if ((this.onEndAddtblRequestGoodsDelegate == null)) {
-                this.onEndAddtblRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndAddtblRequestGoods);
+                this.onEndAddtblRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndAddtblRequestGoods);
             }
             if ((this.onAddtblRequestGoodsCompletedDelegate == null)) {
                 this.onAddtblRequestGoodsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAddtblRequestGoodsCompleted);
@@ -393,12 +393,12 @@ namespace IxteVan.MobileService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginDeletetblRequestGoods(int RequestGoodsID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginDeletetblRequestGoods(int RequestGoodsID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeletetblRequestGoods(RequestGoodsID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int IxteVan.MobileService.IMobileService.EndDeletetblRequestGoods(System.IAsyncResult result) {
+        int IxteVan.IMobileService.EndDeletetblRequestGoods(System.IAsyncResult result) {
             return base.Channel.EndDeletetblRequestGoods(result);
         }
         
@@ -407,11 +407,11 @@ namespace IxteVan.MobileService {
         /// </summary>
         private System.IAsyncResult OnBeginDeletetblRequestGoods(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int RequestGoodsID = ((int)(inValues[0]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginDeletetblRequestGoods(RequestGoodsID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginDeletetblRequestGoods(RequestGoodsID, callback, asyncState);
         }
         
         private object[] OnEndDeletetblRequestGoods(System.IAsyncResult result) {
-            int retVal = ((IxteVan.MobileService.IMobileService)(this)).EndDeletetblRequestGoods(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndDeletetblRequestGoods(result);
             return new object[] {
                     retVal};
         }
@@ -422,8 +422,8 @@ namespace IxteVan.MobileService {
         /// </summary>
         private void OnDeletetblRequestGoodsCompleted(object state) {
             if ((this.DeletetblRequestGoodsCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeletetblRequestGoodsCompleted(this, new IxteVan.MobileService.DeletetblRequestGoodsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                this.DeletetblRequestGoodsCompleted(this, new IxteVan.DeletetblRequestGoodsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -437,10 +437,10 @@ namespace IxteVan.MobileService {
         /// </summary>
         public void DeletetblRequestGoodsAsync(int RequestGoodsID, object userState) {
             if ((this.onBeginDeletetblRequestGoodsDelegate == null)) {
-                this.onBeginDeletetblRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginDeletetblRequestGoods);
+                this.onBeginDeletetblRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginDeletetblRequestGoods);
             }
             if ((this.onEndDeletetblRequestGoodsDelegate == null)) {
-                this.onEndDeletetblRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndDeletetblRequestGoods);
+                this.onEndDeletetblRequestGoodsDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndDeletetblRequestGoods);
             }
             if ((this.onDeletetblRequestGoodsCompletedDelegate == null)) {
                 this.onDeletetblRequestGoodsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeletetblRequestGoodsCompleted);
@@ -450,12 +450,12 @@ namespace IxteVan.MobileService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginDeletetblRequestCommand(int RequestCommandID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginDeletetblRequestCommand(int RequestCommandID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeletetblRequestCommand(RequestCommandID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int IxteVan.MobileService.IMobileService.EndDeletetblRequestCommand(System.IAsyncResult result) {
+        int IxteVan.IMobileService.EndDeletetblRequestCommand(System.IAsyncResult result) {
             return base.Channel.EndDeletetblRequestCommand(result);
         }
         
@@ -464,11 +464,11 @@ namespace IxteVan.MobileService {
         /// </summary>
         private System.IAsyncResult OnBeginDeletetblRequestCommand(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int RequestCommandID = ((int)(inValues[0]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginDeletetblRequestCommand(RequestCommandID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginDeletetblRequestCommand(RequestCommandID, callback, asyncState);
         }
         
         private object[] OnEndDeletetblRequestCommand(System.IAsyncResult result) {
-            int retVal = ((IxteVan.MobileService.IMobileService)(this)).EndDeletetblRequestCommand(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndDeletetblRequestCommand(result);
             return new object[] {
                     retVal};
         }
@@ -478,8 +478,8 @@ namespace IxteVan.MobileService {
         /// </summary>
         private void OnDeletetblRequestCommandCompleted(object state) {
             if ((this.DeletetblRequestCommandCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeletetblRequestCommandCompleted(this, new IxteVan.MobileService.DeletetblRequestCommandCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                this.DeletetblRequestCommandCompleted(this, new IxteVan.DeletetblRequestCommandCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -493,10 +493,10 @@ namespace IxteVan.MobileService {
         /// </summary>
         public void DeletetblRequestCommandAsync(int RequestCommandID, object userState) {
             if ((this.onBeginDeletetblRequestCommandDelegate == null)) {
-                this.onBeginDeletetblRequestCommandDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginDeletetblRequestCommand);
+                this.onBeginDeletetblRequestCommandDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginDeletetblRequestCommand);
             }
             if ((this.onEndDeletetblRequestCommandDelegate == null)) {
-                this.onEndDeletetblRequestCommandDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndDeletetblRequestCommand);
+                this.onEndDeletetblRequestCommandDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndDeletetblRequestCommand);
             }
             if ((this.onDeletetblRequestCommandCompletedDelegate == null)) {
                 this.onDeletetblRequestCommandCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeletetblRequestCommandCompleted);
@@ -506,12 +506,12 @@ namespace IxteVan.MobileService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginGetRequestDetailGoodsList(string user_name, int start, int totalrows, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetRequestDetailGoodsList(string user_name, int start, int totalrows, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRequestDetailGoodsList(user_name, start, totalrows, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndGetRequestDetailGoodsList(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetRequestDetailGoodsList(System.IAsyncResult result) {
             return base.Channel.EndGetRequestDetailGoodsList(result);
         }
         
@@ -523,19 +523,19 @@ namespace IxteVan.MobileService {
             string user_name = ((string)(inValues[0]));
             int start = ((int)(inValues[1]));
             int totalrows = ((int)(inValues[2]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginGetRequestDetailGoodsList(user_name, start, totalrows, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetRequestDetailGoodsList(user_name, start, totalrows, callback, asyncState);
         }
         
         private object[] OnEndGetRequestDetailGoodsList(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndGetRequestDetailGoodsList(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetRequestDetailGoodsList(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetRequestDetailGoodsListCompleted(object state) {
             if ((this.GetRequestDetailGoodsListCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetRequestDetailGoodsListCompleted(this, new IxteVan.MobileService.GetRequestDetailGoodsListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetRequestDetailGoodsListCompleted(this, new IxteVan.GetRequestDetailGoodsListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -545,10 +545,10 @@ namespace IxteVan.MobileService {
         
         public void GetRequestDetailGoodsListAsync(string user_name, int start, int totalrows, object userState) {
             if ((this.onBeginGetRequestDetailGoodsListDelegate == null)) {
-                this.onBeginGetRequestDetailGoodsListDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestDetailGoodsList);
+                this.onBeginGetRequestDetailGoodsListDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestDetailGoodsList);
             }
             if ((this.onEndGetRequestDetailGoodsListDelegate == null)) {
-                this.onEndGetRequestDetailGoodsListDelegate = new System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.EndOperationDelegate(this.OnEndGetRequestDetailGoodsList);
+                this.onEndGetRequestDetailGoodsListDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGetRequestDetailGoodsList);
             }
             if ((this.onGetRequestDetailGoodsListCompletedDelegate == null)) {
                 this.onGetRequestDetailGoodsListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequestDetailGoodsListCompleted);
@@ -562,12 +562,12 @@ namespace IxteVan.MobileService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IxteVan.MobileService.IMobileService.BeginGetRequestGoodsByCode(string user_name, string RequestGoodsCode, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetRequestGoodsByCode(string user_name, string RequestGoodsCode, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRequestGoodsByCode(user_name, RequestGoodsCode, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string IxteVan.MobileService.IMobileService.EndGetRequestGoodsByCode(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetRequestGoodsByCode(System.IAsyncResult result) {
             return base.Channel.EndGetRequestGoodsByCode(result);
         }
         
@@ -578,11 +578,11 @@ namespace IxteVan.MobileService {
         private System.IAsyncResult OnBeginGetRequestGoodsByCode(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string user_name = ((string)(inValues[0]));
             string RequestGoodsCode = ((string)(inValues[1]));
-            return ((IxteVan.MobileService.IMobileService)(this)).BeginGetRequestGoodsByCode(user_name, RequestGoodsCode, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetRequestGoodsByCode(user_name, RequestGoodsCode, callback, asyncState);
         }
         
         private object[] OnEndGetRequestGoodsByCode(System.IAsyncResult result) {
-            string retVal = ((IxteVan.MobileService.IMobileService)(this)).EndGetRequestGoodsByCode(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetRequestGoodsByCode(result);
             return new object[] {
                     retVal};
         }
@@ -593,8 +593,8 @@ namespace IxteVan.MobileService {
         /// </summary>
         private void OnGetRequestGoodsByCodeCompleted(object state) {
             if ((this.GetRequestGoodsByCodeCompleted != null)) {
-                System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.MobileService.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetRequestGoodsByCodeCompleted(this, new IxteVan.MobileService.GetRequestGoodsByCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetRequestGoodsByCodeCompleted(this, new IxteVan.GetRequestGoodsByCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

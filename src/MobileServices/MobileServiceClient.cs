@@ -1,4 +1,4 @@
-namespace MobileServices {
+namespace IxteVan {
     public partial class MobileServiceClient : System.ServiceModel.ClientBase<IMobileService>, IMobileService {
         
         private partial class MobileServiceClientChannel : System.ServiceModel.ClientBase<IMobileService>.ChannelBase<IMobileService>, IMobileService {

@@ -1,9 +1,7 @@
 using System;
 using Xamarin.Forms;
 
-using IxteVan.Content;
 using IxteVan.ViewModels;
-using IxteVan.WebServices;
 using IxteVan.Helpers;
 
 namespace IxteVan.View

@@ -1,9 +1,5 @@
-using IxteVan.Language;
-using IxteVan.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using IxteVan.Resources;
-using IxteVan.Connection;
 using IxteVan.Controls;
 using IxteVan.Helpers;
 using Newtonsoft.Json;
@@ -12,18 +8,11 @@ using SuaveControls.MaterialForms;
 
 namespace IxteVan.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NewRequestDetailGoodsPage : ContentPage
     {
-        public NewRequestDetailGoodsPage()
-        {
-            InitializeComponent();
-
-            // Overwrites the title already set from the translated "NewDetailGoods" key with the
-            // AppResources value.
-            this.Title = AppResources.NewDetailGoods;
-            Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SetUseSafeArea(this.On<Xamarin.Forms.PlatformConfiguration.iOS>(), true);
-        }
+        StackLayout stack_layout_Location;
+        Switch sw_normal, sw_high, sw_veryhigh;
+        FloatingActionButton FAB;
 
         /// <summary>
         /// Builds the whole page in code. Every control binds to a path on the page's
@@ -143,7 +132,7 @@ namespace IxteVan.View
             RelativeLayout.SetHeightConstraint(contentView, Constraint.RelativeToParent(parent => parent.Height));
 
             var relativeLayout = new RelativeLayout();
-            relativeLayout.Children.Add(contentView);
+            ((System.Collections.Generic.ICollection<Xamarin.Forms.View>)relativeLayout.Children).Add(contentView);
 
             FAB = new FloatingActionButton();
             RelativeLayout.SetXConstraint(FAB, Constraint.RelativeToParent(parent => parent.Width - 80));
@@ -151,7 +140,7 @@ namespace IxteVan.View
             FAB.SetValue(Button.ImageProperty, (FileImageSource)"ic_mail_outline.png");
             FAB.SetValue(FloatingActionButton.ButtonColorProperty, Color.FromHex("#E01A22"));
             FAB.SetBinding(Button.CommandProperty, "EmailPopupCommand");
-            relativeLayout.Children.Add(FAB);
+            ((System.Collections.Generic.ICollection<Xamarin.Forms.View>)relativeLayout.Children).Add(FAB);
 
             Content = relativeLayout;
         }

@@ -4,7 +4,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using IxteVan.Helpers;
-using IxteVan.Content;
+using IxteVan.RESX;
 using IxteVan.ViewModels;
 using System.Runtime.CompilerServices;
 using Plugin.Settings;
@@ -18,7 +18,6 @@ using Rg.Plugins.Popup.Animations;
 using Plugin.Multilingual;
 using System.Linq.Expressions;
 using ZXing.Net.Mobile.Forms;
-using IxteVan.WebServices;
 using IxteVan.Model;
 using SuaveControls.MaterialForms;
 using System.Resources;
@@ -33,6 +32,11 @@ namespace IxteVan.View
         public NewRequestDetailGoodsPage()
         {
             InitializeComponent();
+
+            // Overwrites the title already set from the translated "NewDetailGoods" key with the
+            // AppResources value.
+            this.Title = AppResources.NewDetailGoods;
+            Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SetUseSafeArea(this.On<Xamarin.Forms.PlatformConfiguration.iOS>(), true);
             // The view model gets this page's Navigation, so it can push pages from the request
             // flow.
             BindingContext = new NewRequestDetailGoodsViewModel(Navigation);

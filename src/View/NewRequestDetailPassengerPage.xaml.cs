@@ -1,9 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using IxteVan.Model;
-using IxteVan.API;
 using System.Net.Http;
-using IxteVan.Repository;
 
 namespace IxteVan.View
 {

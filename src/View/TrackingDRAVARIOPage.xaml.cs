@@ -3,10 +3,7 @@ using Xamarin.Forms.Xaml;
 
 using IxteVan.Helpers;
 using IxteVan.View;
-using IxteVan.View.Template;
 using IxteVan.ViewModels;
-using IxteVan.Services;
-using IxteVan.ViewModels.Template;
 
 namespace IxteVan.View
 {

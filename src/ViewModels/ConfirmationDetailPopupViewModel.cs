@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using System.Runtime.CompilerServices;
-using IxteVan.Services;
 using Rg.Plugins.Popup.Services;
 using Newtonsoft.Json;
 using IxteVan.RESX;

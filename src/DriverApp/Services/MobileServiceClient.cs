@@ -1,7 +1,7 @@
-namespace DriverApp.Services {
+namespace IxteVan {
     using System;
 
-    public partial class MobileServiceClient : System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>, DriverApp.Services.IMobileService {
+    public partial class MobileServiceClient : System.ServiceModel.ClientBase<IxteVan.IMobileService>, IxteVan.IMobileService {
 
         /// <summary>
         /// This overload has a userState parameter but no shorter overload is shown beside it. The
@@ -10,10 +10,10 @@ namespace DriverApp.Services {
         /// </summary>
         public void GetRequestGoodsByCodeAsync(string user_name, string RequestGoodsCode, object userState) {
             if ((this.onBeginGetRequestGoodsByCodeDelegate == null)) {
-                this.onBeginGetRequestGoodsByCodeDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByCode);
+                this.onBeginGetRequestGoodsByCodeDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByCode);
             }
             if ((this.onEndGetRequestGoodsByCodeDelegate == null)) {
-                this.onEndGetRequestGoodsByCodeDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByCode);
+                this.onEndGetRequestGoodsByCodeDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByCode);
             }
             if ((this.onGetRequestGoodsByCodeCompletedDelegate == null)) {
                 this.onGetRequestGoodsByCodeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequestGoodsByCodeCompleted);
@@ -32,14 +32,14 @@ namespace DriverApp.Services {
         /// it.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DriverApp.Services.IMobileService.BeginGetRequestGoodsByCommandID(string user_name, int RequestCommandID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetRequestGoodsByCommandID(string user_name, int RequestCommandID, System.AsyncCallback callback, object asyncState) {
             // Forwards straight to the channel proxy. Any fault from starting the call surfaces
             // here, before any completion event is raised.
             return base.Channel.BeginGetRequestGoodsByCommandID(user_name, RequestCommandID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string DriverApp.Services.IMobileService.EndGetRequestGoodsByCommandID(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetRequestGoodsByCommandID(System.IAsyncResult result) {
             return base.Channel.EndGetRequestGoodsByCommandID(result);
         }
         
@@ -51,7 +51,7 @@ namespace DriverApp.Services {
         private System.IAsyncResult OnBeginGetRequestGoodsByCommandID(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string user_name = ((string)(inValues[0]));
             int RequestCommandID = ((int)(inValues[1]));
-            return ((DriverApp.Services.IMobileService)(this)).BeginGetRequestGoodsByCommandID(user_name, RequestCommandID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetRequestGoodsByCommandID(user_name, RequestCommandID, callback, asyncState);
         }
         
         /// <summary>
@@ -59,7 +59,7 @@ namespace DriverApp.Services {
         /// at index 0.
         /// </summary>
         private object[] OnEndGetRequestGoodsByCommandID(System.IAsyncResult result) {
-            string retVal = ((DriverApp.Services.IMobileService)(this)).EndGetRequestGoodsByCommandID(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetRequestGoodsByCommandID(result);
             return new object[] {
                     retVal};
         }
@@ -71,7 +71,7 @@ namespace DriverApp.Services {
         /// </summary>
         private void OnGetRequestGoodsByCommandIDCompleted(object state) {
             if ((this.GetRequestGoodsByCommandIDCompleted != null)) {
-                System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are copied through unchanged. Handlers must check
                 // Error before reading the result, because on failure the results array holds no
                 // usable value.
@@ -94,10 +94,10 @@ namespace DriverApp.Services {
         /// </summary>
         public void GetRequestGoodsByCommandIDAsync(string user_name, int RequestCommandID, object userState) {
             if ((this.onBeginGetRequestGoodsByCommandIDDelegate == null)) {
-                this.onBeginGetRequestGoodsByCommandIDDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByCommandID);
+                this.onBeginGetRequestGoodsByCommandIDDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByCommandID);
             }
             if ((this.onEndGetRequestGoodsByCommandIDDelegate == null)) {
-                this.onEndGetRequestGoodsByCommandIDDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByCommandID);
+                this.onEndGetRequestGoodsByCommandIDDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByCommandID);
             }
             if ((this.onGetRequestGoodsByCommandIDCompletedDelegate == null)) {
                 this.onGetRequestGoodsByCommandIDCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequestGoodsByCommandIDCompleted);
@@ -115,12 +115,12 @@ namespace DriverApp.Services {
         /// fromLocationID, then ToLocationID.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DriverApp.Services.IMobileService.BeginGetRequestGoodsByLocation(string user_name, int fromLocationID, int ToLocationID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetRequestGoodsByLocation(string user_name, int fromLocationID, int ToLocationID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRequestGoodsByLocation(user_name, fromLocationID, ToLocationID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string DriverApp.Services.IMobileService.EndGetRequestGoodsByLocation(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetRequestGoodsByLocation(System.IAsyncResult result) {
             return base.Channel.EndGetRequestGoodsByLocation(result);
         }
         
@@ -133,14 +133,14 @@ namespace DriverApp.Services {
             string user_name = ((string)(inValues[0]));
             int fromLocationID = ((int)(inValues[1]));
             int ToLocationID = ((int)(inValues[2]));
-            return ((DriverApp.Services.IMobileService)(this)).BeginGetRequestGoodsByLocation(user_name, fromLocationID, ToLocationID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetRequestGoodsByLocation(user_name, fromLocationID, ToLocationID, callback, asyncState);
         }
         
         /// <summary>
         /// Single string result, stored at Results index 0 for the event args.
         /// </summary>
         private object[] OnEndGetRequestGoodsByLocation(System.IAsyncResult result) {
-            string retVal = ((DriverApp.Services.IMobileService)(this)).EndGetRequestGoodsByLocation(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetRequestGoodsByLocation(result);
             return new object[] {
                     retVal};
         }
@@ -150,7 +150,7 @@ namespace DriverApp.Services {
         /// </summary>
         private void OnGetRequestGoodsByLocationCompleted(object state) {
             if ((this.GetRequestGoodsByLocationCompleted != null)) {
-                System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRequestGoodsByLocationCompleted(this, new GetRequestGoodsByLocationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -168,10 +168,10 @@ namespace DriverApp.Services {
         /// </summary>
         public void GetRequestGoodsByLocationAsync(string user_name, int fromLocationID, int ToLocationID, object userState) {
             if ((this.onBeginGetRequestGoodsByLocationDelegate == null)) {
-                this.onBeginGetRequestGoodsByLocationDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByLocation);
+                this.onBeginGetRequestGoodsByLocationDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByLocation);
             }
             if ((this.onEndGetRequestGoodsByLocationDelegate == null)) {
-                this.onEndGetRequestGoodsByLocationDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByLocation);
+                this.onEndGetRequestGoodsByLocationDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByLocation);
             }
             if ((this.onGetRequestGoodsByLocationCompletedDelegate == null)) {
                 this.onGetRequestGoodsByLocationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequestGoodsByLocationCompleted);
@@ -189,12 +189,12 @@ namespace DriverApp.Services {
         /// client side.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DriverApp.Services.IMobileService.BeginGetRequestGoodsByQuotationTypeID(string user_name, int QuotationTypeID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetRequestGoodsByQuotationTypeID(string user_name, int QuotationTypeID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRequestGoodsByQuotationTypeID(user_name, QuotationTypeID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string DriverApp.Services.IMobileService.EndGetRequestGoodsByQuotationTypeID(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetRequestGoodsByQuotationTypeID(System.IAsyncResult result) {
             return base.Channel.EndGetRequestGoodsByQuotationTypeID(result);
         }
         
@@ -204,14 +204,14 @@ namespace DriverApp.Services {
         private System.IAsyncResult OnBeginGetRequestGoodsByQuotationTypeID(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string user_name = ((string)(inValues[0]));
             int QuotationTypeID = ((int)(inValues[1]));
-            return ((DriverApp.Services.IMobileService)(this)).BeginGetRequestGoodsByQuotationTypeID(user_name, QuotationTypeID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetRequestGoodsByQuotationTypeID(user_name, QuotationTypeID, callback, asyncState);
         }
         
         /// <summary>
         /// Packs the string reply for Results index 0.
         /// </summary>
         private object[] OnEndGetRequestGoodsByQuotationTypeID(System.IAsyncResult result) {
-            string retVal = ((DriverApp.Services.IMobileService)(this)).EndGetRequestGoodsByQuotationTypeID(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetRequestGoodsByQuotationTypeID(result);
             return new object[] {
                     retVal};
         }
@@ -221,7 +221,7 @@ namespace DriverApp.Services {
         /// </summary>
         private void OnGetRequestGoodsByQuotationTypeIDCompleted(object state) {
             if ((this.GetRequestGoodsByQuotationTypeIDCompleted != null)) {
-                System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRequestGoodsByQuotationTypeIDCompleted(this, new GetRequestGoodsByQuotationTypeIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -236,10 +236,10 @@ namespace DriverApp.Services {
         /// </summary>
         public void GetRequestGoodsByQuotationTypeIDAsync(string user_name, int QuotationTypeID, object userState) {
             if ((this.onBeginGetRequestGoodsByQuotationTypeIDDelegate == null)) {
-                this.onBeginGetRequestGoodsByQuotationTypeIDDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByQuotationTypeID);
+                this.onBeginGetRequestGoodsByQuotationTypeIDDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByQuotationTypeID);
             }
             if ((this.onEndGetRequestGoodsByQuotationTypeIDDelegate == null)) {
-                this.onEndGetRequestGoodsByQuotationTypeIDDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByQuotationTypeID);
+                this.onEndGetRequestGoodsByQuotationTypeIDDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByQuotationTypeID);
             }
             if ((this.onGetRequestGoodsByQuotationTypeIDCompletedDelegate == null)) {
                 this.onGetRequestGoodsByQuotationTypeIDCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequestGoodsByQuotationTypeIDCompleted);
@@ -254,12 +254,12 @@ namespace DriverApp.Services {
         /// to the serializer and the service.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DriverApp.Services.IMobileService.BeginGetRequestGoodsByDate(string user_name, System.DateTime ExpectedDepartureDate, System.DateTime ExpectedArrivalDate, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetRequestGoodsByDate(string user_name, System.DateTime ExpectedDepartureDate, System.DateTime ExpectedArrivalDate, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRequestGoodsByDate(user_name, ExpectedDepartureDate, ExpectedArrivalDate, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string DriverApp.Services.IMobileService.EndGetRequestGoodsByDate(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetRequestGoodsByDate(System.IAsyncResult result) {
             return base.Channel.EndGetRequestGoodsByDate(result);
         }
         
@@ -271,14 +271,14 @@ namespace DriverApp.Services {
             string user_name = ((string)(inValues[0]));
             System.DateTime ExpectedDepartureDate = ((System.DateTime)(inValues[1]));
             System.DateTime ExpectedArrivalDate = ((System.DateTime)(inValues[2]));
-            return ((DriverApp.Services.IMobileService)(this)).BeginGetRequestGoodsByDate(user_name, ExpectedDepartureDate, ExpectedArrivalDate, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetRequestGoodsByDate(user_name, ExpectedDepartureDate, ExpectedArrivalDate, callback, asyncState);
         }
         
         /// <summary>
         /// Packs the string reply for Results index 0.
         /// </summary>
         private object[] OnEndGetRequestGoodsByDate(System.IAsyncResult result) {
-            string retVal = ((DriverApp.Services.IMobileService)(this)).EndGetRequestGoodsByDate(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetRequestGoodsByDate(result);
             return new object[] {
                     retVal};
         }
@@ -288,7 +288,7 @@ namespace DriverApp.Services {
         /// </summary>
         private void OnGetRequestGoodsByDateCompleted(object state) {
             if ((this.GetRequestGoodsByDateCompleted != null)) {
-                System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRequestGoodsByDateCompleted(this, new GetRequestGoodsByDateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -303,10 +303,10 @@ namespace DriverApp.Services {
         /// </summary>
         public void GetRequestGoodsByDateAsync(string user_name, System.DateTime ExpectedDepartureDate, System.DateTime ExpectedArrivalDate, object userState) {
             if ((this.onBeginGetRequestGoodsByDateDelegate == null)) {
-                this.onBeginGetRequestGoodsByDateDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByDate);
+                this.onBeginGetRequestGoodsByDateDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByDate);
             }
             if ((this.onEndGetRequestGoodsByDateDelegate == null)) {
-                this.onEndGetRequestGoodsByDateDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByDate);
+                this.onEndGetRequestGoodsByDateDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByDate);
             }
             if ((this.onGetRequestGoodsByDateCompletedDelegate == null)) {
                 this.onGetRequestGoodsByDateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequestGoodsByDateCompleted);
@@ -322,12 +322,12 @@ namespace DriverApp.Services {
         /// Explicit interface member forwarding RequestGoodsStatusID to the channel unchanged.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DriverApp.Services.IMobileService.BeginGetRequestGoodsByGoodsStatusID(string user_name, int RequestGoodsStatusID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetRequestGoodsByGoodsStatusID(string user_name, int RequestGoodsStatusID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRequestGoodsByGoodsStatusID(user_name, RequestGoodsStatusID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string DriverApp.Services.IMobileService.EndGetRequestGoodsByGoodsStatusID(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetRequestGoodsByGoodsStatusID(System.IAsyncResult result) {
             return base.Channel.EndGetRequestGoodsByGoodsStatusID(result);
         }
         
@@ -338,11 +338,11 @@ namespace DriverApp.Services {
         private System.IAsyncResult OnBeginGetRequestGoodsByGoodsStatusID(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string user_name = ((string)(inValues[0]));
             int RequestGoodsStatusID = ((int)(inValues[1]));
-            return ((DriverApp.Services.IMobileService)(this)).BeginGetRequestGoodsByGoodsStatusID(user_name, RequestGoodsStatusID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetRequestGoodsByGoodsStatusID(user_name, RequestGoodsStatusID, callback, asyncState);
         }
         
         private object[] OnEndGetRequestGoodsByGoodsStatusID(System.IAsyncResult result) {
-            string retVal = ((DriverApp.Services.IMobileService)(this)).EndGetRequestGoodsByGoodsStatusID(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetRequestGoodsByGoodsStatusID(result);
             return new object[] {
                     retVal};
         }
@@ -352,7 +352,7 @@ namespace DriverApp.Services {
         /// </summary>
         private void OnGetRequestGoodsByGoodsStatusIDCompleted(object state) {
             if ((this.GetRequestGoodsByGoodsStatusIDCompleted != null)) {
-                System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRequestGoodsByGoodsStatusIDCompleted(this, new GetRequestGoodsByGoodsStatusIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -366,10 +366,10 @@ namespace DriverApp.Services {
         /// </summary>
         public void GetRequestGoodsByGoodsStatusIDAsync(string user_name, int RequestGoodsStatusID, object userState) {
             if ((this.onBeginGetRequestGoodsByGoodsStatusIDDelegate == null)) {
-                this.onBeginGetRequestGoodsByGoodsStatusIDDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByGoodsStatusID);
+                this.onBeginGetRequestGoodsByGoodsStatusIDDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGetRequestGoodsByGoodsStatusID);
             }
             if ((this.onEndGetRequestGoodsByGoodsStatusIDDelegate == null)) {
-                this.onEndGetRequestGoodsByGoodsStatusIDDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByGoodsStatusID);
+                this.onEndGetRequestGoodsByGoodsStatusIDDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGetRequestGoodsByGoodsStatusID);
             }
             if ((this.onGetRequestGoodsByGoodsStatusIDCompletedDelegate == null)) {
                 this.onGetRequestGoodsByGoodsStatusIDCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRequestGoodsByGoodsStatusIDCompleted);
@@ -384,12 +384,12 @@ namespace DriverApp.Services {
         /// user_name. The caller identity is passed as CreateUserID instead.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DriverApp.Services.IMobileService.BeginAddtblTripRouteGoodsCheckIn(int TripRouteID, int ResponseGoodsID, decimal CheckInQty, bool CheckedInFlg, string Remarks, int CreateUserID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginAddtblTripRouteGoodsCheckIn(int TripRouteID, int ResponseGoodsID, decimal CheckInQty, bool CheckedInFlg, string Remarks, int CreateUserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddtblTripRouteGoodsCheckIn(TripRouteID, ResponseGoodsID, CheckInQty, CheckedInFlg, Remarks, CreateUserID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int DriverApp.Services.IMobileService.EndAddtblTripRouteGoodsCheckIn(System.IAsyncResult result) {
+        int IxteVan.IMobileService.EndAddtblTripRouteGoodsCheckIn(System.IAsyncResult result) {
             return base.Channel.EndAddtblTripRouteGoodsCheckIn(result);
         }
         
@@ -408,7 +408,7 @@ namespace DriverApp.Services {
             // with it is decided by the service.
             string Remarks = ((string)(inValues[4]));
             int CreateUserID = ((int)(inValues[5]));
-            return ((DriverApp.Services.IMobileService)(this)).BeginAddtblTripRouteGoodsCheckIn(TripRouteID, ResponseGoodsID, CheckInQty, CheckedInFlg, Remarks, CreateUserID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginAddtblTripRouteGoodsCheckIn(TripRouteID, ResponseGoodsID, CheckInQty, CheckedInFlg, Remarks, CreateUserID, callback, asyncState);
         }
         
         /// <summary>
@@ -416,7 +416,7 @@ namespace DriverApp.Services {
         /// Error.
         /// </summary>
         private object[] OnEndAddtblTripRouteGoodsCheckIn(System.IAsyncResult result) {
-            int retVal = ((DriverApp.Services.IMobileService)(this)).EndAddtblTripRouteGoodsCheckIn(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndAddtblTripRouteGoodsCheckIn(result);
             return new object[] {
                     retVal};
         }
@@ -427,7 +427,7 @@ namespace DriverApp.Services {
         /// </summary>
         private void OnAddtblTripRouteGoodsCheckInCompleted(object state) {
             if ((this.AddtblTripRouteGoodsCheckInCompleted != null)) {
-                System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.AddtblTripRouteGoodsCheckInCompleted(this, new AddtblTripRouteGoodsCheckInCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -442,10 +442,10 @@ namespace DriverApp.Services {
         /// </summary>
         public void AddtblTripRouteGoodsCheckInAsync(int TripRouteID, int ResponseGoodsID, decimal CheckInQty, bool CheckedInFlg, string Remarks, int CreateUserID, object userState) {
             if ((this.onBeginAddtblTripRouteGoodsCheckInDelegate == null)) {
-                this.onBeginAddtblTripRouteGoodsCheckInDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.BeginOperationDelegate(this.OnBeginAddtblTripRouteGoodsCheckIn);
+                this.onBeginAddtblTripRouteGoodsCheckInDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginAddtblTripRouteGoodsCheckIn);
             }
             if ((this.onEndAddtblTripRouteGoodsCheckInDelegate == null)) {
-                this.onEndAddtblTripRouteGoodsCheckInDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.EndOperationDelegate(this.OnEndAddtblTripRouteGoodsCheckIn);
+                this.onEndAddtblTripRouteGoodsCheckInDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndAddtblTripRouteGoodsCheckIn);
             }
             if ((this.onAddtblTripRouteGoodsCheckInCompletedDelegate == null)) {
                 this.onAddtblTripRouteGoodsCheckInCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAddtblTripRouteGoodsCheckInCompleted);
@@ -465,11 +465,11 @@ namespace DriverApp.Services {
         /// an int.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DriverApp.Services.IMobileService.BeginAddtblTripRouteGoodsCheckOut(int TripRouteID, int ResponseGoodsID, decimal CheckOutQty, bool CheckedOutFlg, string Remarks, int CreateUserID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginAddtblTripRouteGoodsCheckOut(int TripRouteID, int ResponseGoodsID, decimal CheckOutQty, bool CheckedOutFlg, string Remarks, int CreateUserID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginAddtblTripRouteGoodsCheckOut(TripRouteID, ResponseGoodsID, CheckOutQty, CheckedOutFlg, Remarks, CreateUserID, callback, asyncState);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        int DriverApp.Services.IMobileService.EndAddtblTripRouteGoodsCheckOut(System.IAsyncResult result) {
+        int IxteVan.IMobileService.EndAddtblTripRouteGoodsCheckOut(System.IAsyncResult result) {
             return base.Channel.EndAddtblTripRouteGoodsCheckOut(result);
         }
         
@@ -484,14 +484,14 @@ namespace DriverApp.Services {
             bool CheckedOutFlg = ((bool)(inValues[3]));
             string Remarks = ((string)(inValues[4]));
             int CreateUserID = ((int)(inValues[5]));
-            return ((DriverApp.Services.IMobileService)(this)).BeginAddtblTripRouteGoodsCheckOut(TripRouteID, ResponseGoodsID, CheckOutQty, CheckedOutFlg, Remarks, CreateUserID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginAddtblTripRouteGoodsCheckOut(TripRouteID, ResponseGoodsID, CheckOutQty, CheckedOutFlg, Remarks, CreateUserID, callback, asyncState);
         }
         
         /// <summary>
         /// Packs the int reply for Results index 0.
         /// </summary>
         private object[] OnEndAddtblTripRouteGoodsCheckOut(System.IAsyncResult result) {
-            int retVal = ((DriverApp.Services.IMobileService)(this)).EndAddtblTripRouteGoodsCheckOut(result);
+            int retVal = ((IxteVan.IMobileService)(this)).EndAddtblTripRouteGoodsCheckOut(result);
             return new object[] {
                     retVal};
         }
@@ -501,7 +501,7 @@ namespace DriverApp.Services {
         /// </summary>
         private void OnAddtblTripRouteGoodsCheckOutCompleted(object state) {
             if ((this.AddtblTripRouteGoodsCheckOutCompleted != null)) {
-                System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.AddtblTripRouteGoodsCheckOutCompleted(this, new AddtblTripRouteGoodsCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -516,10 +516,10 @@ namespace DriverApp.Services {
         /// </summary>
         public void AddtblTripRouteGoodsCheckOutAsync(int TripRouteID, int ResponseGoodsID, decimal CheckOutQty, bool CheckedOutFlg, string Remarks, int CreateUserID, object userState) {
             if ((this.onBeginAddtblTripRouteGoodsCheckOutDelegate == null)) {
-                this.onBeginAddtblTripRouteGoodsCheckOutDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.BeginOperationDelegate(this.OnBeginAddtblTripRouteGoodsCheckOut);
+                this.onBeginAddtblTripRouteGoodsCheckOutDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginAddtblTripRouteGoodsCheckOut);
             }
             if ((this.onEndAddtblTripRouteGoodsCheckOutDelegate == null)) {
-                this.onEndAddtblTripRouteGoodsCheckOutDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.EndOperationDelegate(this.OnEndAddtblTripRouteGoodsCheckOut);
+                this.onEndAddtblTripRouteGoodsCheckOutDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndAddtblTripRouteGoodsCheckOut);
             }
             if ((this.onAddtblTripRouteGoodsCheckOutCompletedDelegate == null)) {
                 this.onAddtblTripRouteGoodsCheckOutCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAddtblTripRouteGoodsCheckOutCompleted);
@@ -538,11 +538,11 @@ namespace DriverApp.Services {
         /// Takes only TripCode, with no user_name, unlike the goods-request queries.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DriverApp.Services.IMobileService.BeginGettblTripbyTripCode(string TripCode, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGettblTripbyTripCode(string TripCode, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGettblTripbyTripCode(TripCode, callback, asyncState);
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string DriverApp.Services.IMobileService.EndGettblTripbyTripCode(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGettblTripbyTripCode(System.IAsyncResult result) {
             return base.Channel.EndGettblTripbyTripCode(result);
         }
         
@@ -551,14 +551,14 @@ namespace DriverApp.Services {
         /// </summary>
         private System.IAsyncResult OnBeginGettblTripbyTripCode(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string TripCode = ((string)(inValues[0]));
-            return ((DriverApp.Services.IMobileService)(this)).BeginGettblTripbyTripCode(TripCode, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGettblTripbyTripCode(TripCode, callback, asyncState);
         }
         
         /// <summary>
         /// Packs the string reply for Results index 0.
         /// </summary>
         private object[] OnEndGettblTripbyTripCode(System.IAsyncResult result) {
-            string retVal = ((DriverApp.Services.IMobileService)(this)).EndGettblTripbyTripCode(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGettblTripbyTripCode(result);
             return new object[] {
                     retVal};
         }
@@ -568,7 +568,7 @@ namespace DriverApp.Services {
         /// </summary>
         private void OnGettblTripbyTripCodeCompleted(object state) {
             if ((this.GettblTripbyTripCodeCompleted != null)) {
-                System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GettblTripbyTripCodeCompleted(this, new GettblTripbyTripCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -582,10 +582,10 @@ namespace DriverApp.Services {
         /// </summary>
         public void GettblTripbyTripCodeAsync(string TripCode, object userState) {
             if ((this.onBeginGettblTripbyTripCodeDelegate == null)) {
-                this.onBeginGettblTripbyTripCodeDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.BeginOperationDelegate(this.OnBeginGettblTripbyTripCode);
+                this.onBeginGettblTripbyTripCodeDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.BeginOperationDelegate(this.OnBeginGettblTripbyTripCode);
             }
             if ((this.onEndGettblTripbyTripCodeDelegate == null)) {
-                this.onEndGettblTripbyTripCodeDelegate = new System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.EndOperationDelegate(this.OnEndGettblTripbyTripCode);
+                this.onEndGettblTripbyTripCodeDelegate = new System.ServiceModel.ClientBase<IxteVan.IMobileService>.EndOperationDelegate(this.OnEndGettblTripbyTripCode);
             }
             if ((this.onGettblTripbyTripCodeCompletedDelegate == null)) {
                 this.onGettblTripbyTripCodeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGettblTripbyTripCodeCompleted);
@@ -597,12 +597,12 @@ namespace DriverApp.Services {
         /// Takes TripID and LocationID, in that order, and returns a string.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult DriverApp.Services.IMobileService.BeginGetResponeGoodsbyTripID(int TripID, int LocationID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IxteVan.IMobileService.BeginGetResponeGoodsbyTripID(int TripID, int LocationID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetResponeGoodsbyTripID(TripID, LocationID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string DriverApp.Services.IMobileService.EndGetResponeGoodsbyTripID(System.IAsyncResult result) {
+        string IxteVan.IMobileService.EndGetResponeGoodsbyTripID(System.IAsyncResult result) {
             return base.Channel.EndGetResponeGoodsbyTripID(result);
         }
         
@@ -613,14 +613,14 @@ namespace DriverApp.Services {
         private System.IAsyncResult OnBeginGetResponeGoodsbyTripID(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int TripID = ((int)(inValues[0]));
             int LocationID = ((int)(inValues[1]));
-            return ((DriverApp.Services.IMobileService)(this)).BeginGetResponeGoodsbyTripID(TripID, LocationID, callback, asyncState);
+            return ((IxteVan.IMobileService)(this)).BeginGetResponeGoodsbyTripID(TripID, LocationID, callback, asyncState);
         }
         
         /// <summary>
         /// Packs the string reply for Results index 0.
         /// </summary>
         private object[] OnEndGetResponeGoodsbyTripID(System.IAsyncResult result) {
-            string retVal = ((DriverApp.Services.IMobileService)(this)).EndGetResponeGoodsbyTripID(result);
+            string retVal = ((IxteVan.IMobileService)(this)).EndGetResponeGoodsbyTripID(result);
             return new object[] {
                     retVal};
         }
@@ -630,7 +630,7 @@ namespace DriverApp.Services {
         /// </summary>
         private void OnGetResponeGoodsbyTripIDCompleted(object state) {
             if ((this.GetResponeGoodsbyTripIDCompleted != null)) {
-                System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<DriverApp.Services.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IxteVan.IMobileService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetResponeGoodsbyTripIDCompleted(this, new GetResponeGoodsbyTripIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

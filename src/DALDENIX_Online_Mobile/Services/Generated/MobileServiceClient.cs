@@ -1,4 +1,4 @@
-namespace DALDENIX_Online_Mobile.Services.Generated {
+namespace IxteVan {
     using System;
     
     
