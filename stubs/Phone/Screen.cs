@@ -123,6 +123,8 @@ namespace Phone
                 lines.Add($"FINGERPRINT {prompt.Title}: {prompt.Reason}");
             foreach (var line in lines)
                 Console.WriteLine(line);
+            // A blank line ends the screen.
+            Console.WriteLine();
             Console.Out.Flush();
         }
 
@@ -170,7 +172,8 @@ namespace Phone
                     Walk(c);
             }
             Walk(e);
-            return string.Join(" ", texts);
+            var labels = texts.Where(t => !t.EndsWith(".png")).ToList();
+            return string.Join(" ", labels.Count > 0 ? labels : texts);
         }
 
         static string Text(Label l) => l.FormattedText != null ? l.FormattedText.ToString() : l.Text;
