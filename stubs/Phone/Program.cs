@@ -49,6 +49,7 @@ namespace Phone
             }) { IsBackground = true }.Start();
 
             app = new IxteVan.App();
+            screen.Enable(app);
             app.SendStart();
             Settle();
             screen.Print(app);
@@ -116,13 +117,20 @@ namespace Phone
         {
             var verb = command.Split(' ', 2)[0].ToLowerInvariant();
             var rest = command.Length > verb.Length ? command.Substring(verb.Length + 1).Trim() : "";
+            // A target alone may be quoted too.
+            if (rest.Length > 1 && rest.StartsWith("\"") && rest.EndsWith("\""))
+                rest = rest.Substring(1, rest.Length - 2);
             string target = null, value = null;
             if (rest.Length > 0)
             {
-                var parts = Screen.SplitTarget(rest);
+                var parts = Screen.SplitTarget(command.Substring(verb.Length).Trim());
                 target = parts.target;
                 value = parts.value;
             }
+            // An open alert or fingerprint prompt is a dialog: the page under it takes no touch.
+            if ((screen.Alerts.Count > 0 || CrossFingerprint.Current.Prompt != null)
+                && !new[] { "answer", "finger", "wait", "show", "quit", "sleep", "resume", "notify" }.Contains(verb))
+                throw new InvalidOperationException("a dialog is open: answer it first");
             switch (verb)
             {
                 case "type":
@@ -171,7 +179,7 @@ namespace Phone
                         throw new InvalidOperationException("no fingerprint prompt is open");
                     break;
                 case "menu":
-                    if (!(app.MainPage is MasterDetailPage shell))
+                    if (!(app.MainPage is MasterDetailPage shell) || screen.Root(app) != app.MainPage)
                         throw new InvalidOperationException("this page has no side menu");
                     shell.IsPresented = true;
                     break;

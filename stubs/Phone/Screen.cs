@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Plugin.Fingerprint;
+using Plugin.FirebasePushNotification;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -50,7 +51,9 @@ namespace Phone
         /// <summary>Makes every page on screen platform-enabled (so alerts are sent), and tells pages when they appear.</summary>
         public void Enable(Application app)
         {
-            if (app.MainPage != shownMain)
+            if (shownMain == null)
+                shownMain = app.MainPage;
+            else if (app.MainPage != shownMain)
             {
                 // A new main page replaces the whole window, modal pages included, as on Android.
                 shownMain = app.MainPage;
@@ -119,6 +122,8 @@ namespace Phone
             }
             foreach (var alert in Alerts.Take(1))
                 lines.Add($"ALERT {alert.Title}: {alert.Message} " + (alert.Accept != null ? $"[ok: {alert.Accept}] [cancel: {alert.Cancel}]" : $"[ok: {alert.Cancel}]"));
+            if (CrossFirebasePushNotification.Current.SubscribedTopics.Count > 0)
+                lines.Add("push topics: " + string.Join(", ", CrossFirebasePushNotification.Current.SubscribedTopics));
             if (CrossFingerprint.Current.Prompt is var prompt && prompt != null)
                 lines.Add($"FINGERPRINT {prompt.Title}: {prompt.Reason}");
             foreach (var line in lines)
@@ -276,25 +281,7 @@ namespace Phone
             }
         }
 
-        static List<string> Items(Picker p)
-        {
-            var items = new List<string>();
-            if (p.ItemsSource != null)
-            {
-                foreach (var item in p.ItemsSource)
-                    items.Add(p.ItemDisplayBinding == null ? item?.ToString() : Display(item, p.ItemDisplayBinding));
-            }
-            else
-                items.AddRange(p.Items);
-            return items;
-        }
-
-        static string Display(object item, BindingBase binding)
-        {
-            var label = new Label { BindingContext = item };
-            label.SetBinding(Label.TextProperty, binding);
-            return label.Text;
-        }
+        static List<string> Items(Picker p) => p.Items.ToList();
 
         static List<Cell> Cells(ListView lv)
         {
@@ -333,6 +320,11 @@ namespace Phone
                     case Picker p:
                         parts.Add($"[{p.Title}: {(p.SelectedIndex >= 0 ? Items(p)[p.SelectedIndex] : "(none)")}]");
                         return;
+                    case BoxView box:
+                        // A coloured bar or dot marks a row.
+                        if (box.Color != Color.Default && box.Color != Color.Transparent)
+                            parts.Add($"[{box.Color.ToHex()}]");
+                        return;
                 }
                 foreach (var c in Children(x))
                     Walk(c);
@@ -360,10 +352,14 @@ namespace Phone
             if (rest.StartsWith("\""))
             {
                 var end = rest.IndexOf('"', 1);
-                return (rest.Substring(1, end - 1), rest.Substring(end + 1).Trim());
+                return (rest.Substring(1, end - 1), Unquote(rest.Substring(end + 1).Trim()));
             }
             var parts = rest.Split(' ', 2);
-            return (parts[0], parts.Length > 1 ? parts[1] : null);
+            return (parts[0], parts.Length > 1 ? Unquote(parts[1]) : null);
+        }
+
+        static string Unquote(string value) =>
+            value != null && value.Length > 1 && value.StartsWith("\"") && value.EndsWith("\"") ? value.Substring(1, value.Length - 2) : value;
         }
 
         /// <summary>Every visible element of the top page with its x:Name and shown text; a list row's elements under "list#n".</summary>
