@@ -360,7 +360,6 @@ namespace Phone
 
         static string Unquote(string value) =>
             value != null && value.Length > 1 && value.StartsWith("\"") && value.EndsWith("\"") ? value.Substring(1, value.Length - 2) : value;
-        }
 
         /// <summary>Every visible element of the top page with its x:Name and shown text; a list row's elements under "list#n".</summary>
         List<(object element, string name, string text)> Elements(Application app)
