@@ -106,7 +106,8 @@ namespace Phone
             var lines = new List<string>();
             var root = Root(app);
             var kind = root is PopupPage ? "popup" : root != app.MainPage ? "modal" : "page";
-            lines.Add($"==== {kind}: {top?.Title ?? top?.GetType().Name} ====");
+            var titled = top?.Parent is TabbedPage tabbed ? tabbed : top;
+            lines.Add($"==== {kind}: {titled?.Title ?? titled?.GetType().Name} ====");
             if (top != null)
             {
                 var names = Names(app);
@@ -127,7 +128,7 @@ namespace Phone
             if (CrossFingerprint.Current.Prompt is var prompt && prompt != null)
                 lines.Add($"FINGERPRINT {prompt.Title}: {prompt.Reason}");
             foreach (var line in lines)
-                Console.WriteLine(line);
+                Console.WriteLine(line.Replace("\r", "").Replace("\n", " / "));
             // A blank line ends the screen.
             Console.WriteLine();
             Console.Out.Flush();
@@ -151,7 +152,28 @@ namespace Phone
                     foreach (var field in type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
                         if (typeof(Element).IsAssignableFrom(field.FieldType) && field.GetValue(page) is Element element && !names.ContainsKey(element))
                             names[element] = field.Name;
+            if (Top(app) is ContentPage shownPage && shownPage.Content != null)
+                Caption(shownPage.Content, names);
             return names;
+        }
+
+        /// <summary>An input with no x:Name, placeholder or title is named by the label in front of it.</summary>
+        static void Caption(Element root, Dictionary<object, string> names)
+        {
+            string last = null;
+            void Walk(Element e)
+            {
+                if (!Visible(e) || e is ListView || e is TableView)
+                    return;
+                if (e is Label l && (Text(l) ?? "").Trim().Length > 1)
+                    last = Text(l).Trim();
+                else if (!names.ContainsKey(e) && last != null && string.IsNullOrEmpty(ShownText(e))
+                    && (e is InputView || e is Picker || e is DatePicker || e is TimePicker || e is Switch))
+                    names[e] = last;
+                foreach (var child in Children(e))
+                    Walk(child);
+            }
+            Walk(root);
         }
 
         static bool Visible(Element e) => !(e is VisualElement v) || v.IsVisible;
@@ -220,7 +242,7 @@ namespace Phone
                     Add($"search {N(sb.Placeholder)}: \"{sb.Text}\"");
                     return;
                 case Button b:
-                    Add($"button {N(b.Text)}: {(string.IsNullOrEmpty(b.Text) && b.ImageSource is FileImageSource img ? img.File : b.Text)}" + Disabled(b));
+                    Add($"button {N(ShownText(b))}: {ShownText(b)}" + Disabled(b));
                     return;
                 case Switch sw:
                     Add($"switch {N("switch")}: {(sw.IsToggled ? "on" : "off")}" + Disabled(sw));
@@ -413,7 +435,7 @@ namespace Phone
         static string ShownText(Element e) => e switch
         {
             Label l => Text(l),
-            Button b => b.Text,
+            Button b => string.IsNullOrEmpty(b.Text) && b.ImageSource is FileImageSource image ? image.File : b.Text,
             Entry en => en.Placeholder,
             Editor ed => ed.Placeholder,
             SearchBar sb => sb.Placeholder,
