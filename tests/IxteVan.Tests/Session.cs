@@ -8,8 +8,8 @@ using System.Text;
 namespace IxteVan.Tests
 {
     /// <summary>
-    /// One user's session: the service stand-in on a free loopback port with its seed, and the app run on the
-    /// phone stand-in with a fresh settings file, driven by the phone's commands.
+    /// The service stand-in on a free loopback port with its seed, and the phones (the phone stand-in) that use
+    /// it, each with a fresh settings file. <see cref="Phone"/> is the first one.
     /// </summary>
     public sealed class Session : IDisposable
     {
@@ -18,11 +18,10 @@ namespace IxteVan.Tests
 
         readonly Process service;
         readonly StringBuilder serviceOutput = new();
-        readonly string settings = Path.Combine(Path.GetTempPath(), $"ixtevan-test-{Guid.NewGuid():N}.json");
+        readonly List<Phone> phones = new();
         readonly string url;
-        Process phone;
 
-        /// <summary>Starts the service (seeded from seed.json, changed by <paramref name="seed"/> if given) and the phone.</summary>
+        /// <summary>Starts the service (seeded from seed.json, changed by <paramref name="seed"/> if given) and a phone.</summary>
         public Session(Func<string, string> seed = null)
         {
             var port = FreePort();
@@ -50,8 +49,10 @@ namespace IxteVan.Tests
             service.BeginErrorReadLine();
             if (!started.Task.Wait(TimeSpan.FromSeconds(60)))
                 throw new InvalidOperationException("the service stand-in did not start: " + ServiceOutput);
-            StartPhone();
+            Phone = OpenPhone();
         }
+
+        public Phone Phone { get; }
 
         /// <summary>What the service wrote: its mails.</summary>
         public string ServiceOutput
@@ -59,73 +60,15 @@ namespace IxteVan.Tests
             get { lock (serviceOutput) return serviceOutput.ToString(); }
         }
 
-        /// <summary>The screen shown when the app started.</summary>
-        public string Screen { get; private set; }
-
-        public void StartPhone()
+        /// <summary>Another phone with its own settings, on the same service.</summary>
+        public Phone OpenPhone()
         {
-            var env = new Dictionary<string, string> { ["MOBILE_SERVICE_URL"] = url, ["IXTEVAN_SETTINGS"] = settings };
-            phone = Start($"\"{Path.Combine(Root, "stubs", "Phone", "bin", Configuration, "net10.0", "Phone.dll")}\"", env);
-            phone.BeginErrorReadLine();
-            Screen = ReadScreen();
+            var phone = new Phone(Path.Combine(Root, "stubs", "Phone", "bin", Configuration, "net10.0", "Phone.dll"), url);
+            phones.Add(phone);
+            return phone;
         }
 
-        /// <summary>Types one command on the phone and returns the screen it shows after it.</summary>
-        public string Do(string command)
-        {
-            phone.StandardInput.WriteLine(command);
-            phone.StandardInput.Flush();
-            // What the app printed before the command (an address it opened) stands before the screen.
-            var before = new StringBuilder();
-            string line;
-            while ((line = phone.StandardOutput.ReadLine()) != "> " + command)
-            {
-                if (line == null)
-                    throw new InvalidOperationException("the phone stopped");
-                before.AppendLine(line);
-            }
-            return Screen = before + ReadScreen();
-        }
-
-        /// <summary>Runs the commands in turn; returns the last screen.</summary>
-        public string Do(params string[] commands)
-        {
-            foreach (var command in commands)
-                Do(command);
-            return Screen;
-        }
-
-        public string LogIn(string user, string password) =>
-            Do($"type entry_Username {user}", $"type entry_Password {password}", "tap btn_Login");
-
-        /// <summary>Ends the app (the settings file stays).</summary>
-        public void QuitPhone()
-        {
-            phone.StandardInput.WriteLine("quit");
-            phone.StandardInput.Flush();
-            if (!phone.WaitForExit(30000))
-                phone.Kill(true);
-            phone.Dispose();
-            phone = null;
-        }
-
-        string ReadScreen()
-        {
-            var screen = new StringBuilder();
-            var deadline = DateTime.UtcNow.AddMinutes(3);
-            string line;
-            while ((line = phone.StandardOutput.ReadLine()) != null && line.Length > 0)
-            {
-                screen.AppendLine(line);
-                if (DateTime.UtcNow > deadline)
-                    break;
-            }
-            if (line == null)
-                throw new InvalidOperationException("the phone stopped:\n" + screen);
-            return screen.ToString();
-        }
-
-        static Process Start(string args, Dictionary<string, string> env)
+        internal static Process Start(string args, Dictionary<string, string> env)
         {
             var info = new ProcessStartInfo("dotnet", args)
             {
@@ -159,10 +102,100 @@ namespace IxteVan.Tests
 
         public void Dispose()
         {
-            if (phone != null)
-                QuitPhone();
+            foreach (var phone in phones)
+                phone.Dispose();
             try { service.Kill(true); } catch (InvalidOperationException) { }
             service.Dispose();
+        }
+    }
+
+    /// <summary>The app on the phone stand-in, driven by its commands; its settings file outlives a restart.</summary>
+    public sealed class Phone : IDisposable
+    {
+        readonly string program;
+        readonly string url;
+        readonly string settings = Path.Combine(Path.GetTempPath(), $"ixtevan-test-{Guid.NewGuid():N}.json");
+        Process process;
+
+        public Phone(string program, string url)
+        {
+            this.program = program;
+            this.url = url;
+            Start();
+        }
+
+        /// <summary>The screen shown last.</summary>
+        public string Screen { get; private set; }
+
+        /// <summary>Starts the app (again, after <see cref="Quit"/>).</summary>
+        public string Start()
+        {
+            var env = new Dictionary<string, string> { ["MOBILE_SERVICE_URL"] = url, ["IXTEVAN_SETTINGS"] = settings };
+            process = Session.Start($"\"{program}\"", env);
+            process.BeginErrorReadLine();
+            return Screen = ReadScreen(new StringBuilder());
+        }
+
+        /// <summary>Types one command and returns the screen shown after it.</summary>
+        public string Do(string command)
+        {
+            process.StandardInput.WriteLine(command);
+            process.StandardInput.Flush();
+            // What the app printed before the command (an address it opened) stands before the screen.
+            var before = new StringBuilder();
+            string line;
+            while ((line = process.StandardOutput.ReadLine()) != "> " + command)
+            {
+                if (line == null)
+                    throw new InvalidOperationException("the phone stopped");
+                before.AppendLine(line);
+            }
+            return Screen = ReadScreen(before);
+        }
+
+        /// <summary>Types the commands in turn; returns the last screen.</summary>
+        public string Do(params string[] commands)
+        {
+            foreach (var command in commands)
+                Do(command);
+            return Screen;
+        }
+
+        public string LogIn(string user, string password) =>
+            Do($"type entry_Username {user}", $"type entry_Password {password}", "tap btn_Login");
+
+        /// <summary>Logs in and waits for the role refresh that shows the menu items of the user's roles.</summary>
+        public string LogInWithRoles(string user, string password)
+        {
+            LogIn(user, password);
+            return Do("wait 15");
+        }
+
+        /// <summary>Ends the app; the settings stay for the next start.</summary>
+        public void Quit()
+        {
+            process.StandardInput.WriteLine("quit");
+            process.StandardInput.Flush();
+            if (!process.WaitForExit(30000))
+                process.Kill(true);
+            process.Dispose();
+            process = null;
+        }
+
+        string ReadScreen(StringBuilder screen)
+        {
+            string line;
+            while ((line = process.StandardOutput.ReadLine()) != null && line.Length > 0)
+                screen.AppendLine(line);
+            if (line == null)
+                throw new InvalidOperationException("the phone stopped:\n" + screen);
+            return screen.ToString();
+        }
+
+        public void Dispose()
+        {
+            if (process != null)
+                Quit();
             File.Delete(settings);
         }
     }
