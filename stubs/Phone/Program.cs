@@ -75,7 +75,9 @@ namespace Phone
                 }
                 catch (Exception e)
                 {
+                    // A refused command ends like a screen, with a blank line.
                     Console.WriteLine("? " + e.Message);
+                    Console.WriteLine();
                     continue;
                 }
                 if (quit)

@@ -440,6 +440,7 @@ namespace Phone
             Editor ed => ed.Placeholder,
             SearchBar sb => sb.Placeholder,
             Picker p => p.Title,
+            ListView _ => "list",
             _ => null
         };
 

@@ -144,13 +144,16 @@ namespace IxteVan.Tests
             // What the app printed before the command (an address it opened) stands before the screen.
             var before = new StringBuilder();
             string line;
-            while ((line = process.StandardOutput.ReadLine()) != "> " + command)
+            while ((line = ReadLine()) != "> " + command)
             {
                 if (line == null)
                     throw new InvalidOperationException("the phone stopped");
                 before.AppendLine(line);
             }
-            return Screen = ReadScreen(before);
+            Screen = ReadScreen(before);
+            if (Screen.StartsWith("? "))
+                throw new InvalidOperationException($"the phone refused '{command}': {Screen}");
+            return Screen;
         }
 
         /// <summary>Types the commands in turn; returns the last screen.</summary>
@@ -182,10 +185,22 @@ namespace IxteVan.Tests
             process = null;
         }
 
+        /// <summary>The next line the phone prints; a phone silent for three minutes has hung.</summary>
+        string ReadLine()
+        {
+            var read = process.StandardOutput.ReadLineAsync();
+            if (!read.Wait(TimeSpan.FromMinutes(3)))
+            {
+                process.Kill(true);
+                throw new TimeoutException("the phone printed nothing for three minutes");
+            }
+            return read.Result;
+        }
+
         string ReadScreen(StringBuilder screen)
         {
             string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && line.Length > 0)
+            while ((line = ReadLine()) != null && line.Length > 0)
                 screen.AppendLine(line);
             if (line == null)
                 throw new InvalidOperationException("the phone stopped:\n" + screen);
