@@ -79,7 +79,7 @@ namespace IxteVan.Tests
             Assert.Contains("button btn_Start: Start", page);
             Assert.DoesNotContain("btn_Pause", page);
 
-            Assert.Contains("ALERT Alert: The start must be before the end", phone.Do("tap btn_Start"));
+            Assert.Contains("ALERT Alert: The start must be before the end", phone.Do($"date date_End {DateTime.Today.AddDays(-1):yyyy-MM-dd}", "tap btn_Start"));
             phone.Do("answer ok", "pick picker_User \"Staff Vo\"", $"date date_End {DateTime.Today.AddDays(7):yyyy-MM-dd}");
             var running = phone.Do("tap btn_Start");
             Assert.Contains("button btn_Pause", running);

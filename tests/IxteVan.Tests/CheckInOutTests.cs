@@ -66,17 +66,18 @@ namespace IxteVan.Tests
             using var session = new Session();
             var phone = OpenStop(session, "Factory B");
             var tab = phone.Do("tap \"Check out\"");
-            Assert.Contains("#1: Warehouse A → | Factory B | 12 | Carton | Checked in | requester | [switch off]", tab);
-            Assert.Contains("#2: Warehouse A → | Factory B | 0 | Carton | Assigned | requester | [switch off]", tab);
+            Assert.Contains("#1: Warehouse A → | Factory B | 0 | Pallet | Waiting | requester | [switch off]", tab);
+            Assert.Contains("#2: Warehouse A → | Factory B | 12 | Carton | Checked in | requester | [switch off]", tab);
+            Assert.Contains("#3: Warehouse A → | Factory B | 0 | Carton | Assigned | requester | [switch off]", tab);
 
-            phone.Do("toggle lv_CheckOut#1", "toggle lv_CheckOut#2", "tap btn_ConfirmCheckOut");
+            phone.Do("toggle lv_CheckOut#2", "toggle lv_CheckOut#3", "tap btn_ConfirmCheckOut");
             Assert.Contains("ALERT Confirmation failed: Goods not at Warehouse A yet", phone.Do("answer ok"));
             Assert.Contains("ALERT Confirmed", phone.Do("answer ok"));
             Assert.Contains("Delivery: Checker Pham checked out on trip TRIP001: RG000003 12 Carton (Checked out)", session.ServiceOutput);
             Assert.DoesNotContain("RG000002", session.ServiceOutput);
 
             phone.Do("answer ok", "back");
-            Assert.Contains("#1: Warehouse A → | Factory B | 12 | Carton | Checked out | requester | [switch off]", phone.Do("pick picker_location \"Factory B\"", "tap \"Check out\""));
+            Assert.Contains("#2: Warehouse A → | Factory B | 12 | Carton | Checked out | requester | [switch off]", phone.Do("pick picker_location \"Factory B\"", "tap \"Check out\""));
         }
     }
 }
