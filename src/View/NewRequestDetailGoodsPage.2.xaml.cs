@@ -147,9 +147,8 @@ namespace IxteVan.View
 
         private static string Translate(string key)
         {
-            // A null service provider works here only because ProvideValue never reads it. In
-            // DEBUG a missing key throws, so the page can't be built; in release the key itself is
-            // shown.
+            // A null service provider works here only because ProvideValue never reads it. A
+            // missing key shows as itself.
             return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
 
