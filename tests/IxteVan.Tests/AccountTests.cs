@@ -42,6 +42,15 @@ namespace IxteVan.Tests
         }
 
         [Fact]
+        public void Without_the_service_the_login_asks_to_check_the_connection()
+        {
+            using var session = new Session();
+            session.StopService();
+            Assert.Contains("ALERT Alert: Check your Internet connection", session.Phone.LogIn("requester", "req123"));
+            Assert.Contains("==== page: Log in ====", session.Phone.Do("answer ok"));
+        }
+
+        [Fact]
         public void Language_buttons_switch_the_login_page()
         {
             using var session = new Session();

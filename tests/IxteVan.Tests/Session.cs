@@ -60,6 +60,13 @@ namespace IxteVan.Tests
             get { lock (serviceOutput) return serviceOutput.ToString(); }
         }
 
+        /// <summary>The service goes down (the phones lose their connection to it).</summary>
+        public void StopService()
+        {
+            service.Kill(true);
+            service.WaitForExit();
+        }
+
         /// <summary>Another phone with its own settings, on the same service.</summary>
         public Phone OpenPhone()
         {
