@@ -455,24 +455,11 @@ namespace Phone
         }
 
         static object FirstIn<T>(List<(object element, string name, string text)> all, string prefix) =>
-            all.FirstOrDefault(x => x.element is T && (x.text ?? "").StartsWith(prefix) || x.element is T && (x.name ?? "").StartsWith(prefix)).element;
+            all.FirstOrDefault(x => x.element is T && ((x.text ?? "").StartsWith(prefix) || (x.name ?? "").StartsWith(prefix))).element;
 
         // ---------------------------------------------------------------- acting
 
-        public void Type(Application app, string target, string text)
-        {
-            var element = Find<Element>(app, target);
-            switch (element)
-            {
-                case Entry en: en.Text = text; break;
-                case Editor ed: ed.Text = text; break;
-                case SearchBar sb: sb.Text = text; break;
-                default:
-                    var input = Find<InputView>(app, target);
-                    if (input is Entry e2) e2.Text = text; else if (input is Editor e3) e3.Text = text; else if (input is SearchBar s2) s2.Text = text;
-                    break;
-            }
-        }
+        public void Type(Application app, string target, string text) => Find<InputView>(app, target).Text = text;
 
         public void Tap(Application app, string target)
         {
