@@ -15,6 +15,7 @@ using System.Linq;
 using Plugin.Multilingual;
 using System.Globalization;
 using Newtonsoft.Json;
+using Xamarin.Essentials;
 
 #endregion
 
@@ -85,10 +86,12 @@ namespace IxteVan
             set => UserLoginInfo.AddOrUpdateValue(nameof(userPIN), value);
         }
 
+        // The password is kept in the phone's secure storage; a login kept in the settings by an earlier version is
+        // still read from there until the next log out.
         public static string userPassword
         {
-            get => UserLoginInfo.GetValueOrDefault(nameof(userPassword), string.Empty);
-            set => UserLoginInfo.AddOrUpdateValue(nameof(userPassword), value);
+            get => SecureStorage.GetAsync(nameof(userPassword)).Result ?? UserLoginInfo.GetValueOrDefault(nameof(userPassword), string.Empty);
+            set => SecureStorage.SetAsync(nameof(userPassword), value).Wait();
         }
 
         public static string listRequestTemp
@@ -132,6 +135,7 @@ namespace IxteVan
         }
         public static void RemoveUserPassword()
         {
+            SecureStorage.Remove(nameof(userPassword));
             UserLoginInfo.Remove(nameof(userPassword));
         }
         public static void RemoveListRequestTemp()

@@ -19,8 +19,8 @@ namespace IxteVan
         public MainPageViewModel()
         {
             Version = AppResources.Version1 + App.AndroidVersion;
-            // Both refresh loops start on the main thread because they set bound properties; each
-            // new view model starts another pair of loops.
+            // Both refresh loops start on the main thread because they set bound properties; they
+            // end once this view model's page is no longer the app's main page.
             Device.BeginInvokeOnMainThread(async () => await GetInfo());
             Device.BeginInvokeOnMainThread(async () => await GetRole());
             // Runs synchronously before either posted loop has made its first pass.
@@ -140,9 +140,9 @@ namespace IxteVan
             // about 15 seconds.
             await Task.Delay(15000);
             // The next pass is posted to the main thread rather than awaited, so each call returns
-            // after one pass and the loop runs for as long as the process does, including after
-            // this page is gone.
-            Device.BeginInvokeOnMainThread(async () => await GetInfo());
+            // after one pass; none is posted once this page is gone.
+            if (Application.Current.MainPage?.BindingContext == this)
+                Device.BeginInvokeOnMainThread(async () => await GetInfo());
         }
         private async Task GetRole()
         {
@@ -153,7 +153,8 @@ namespace IxteVan
             // App.Btn_checkinout or App.Btn_confirmation shows on the buttons only at the next
             // pass.
             await Task.Delay(15000);
-            Device.BeginInvokeOnMainThread(async () => await GetRole());
+            if (Application.Current.MainPage?.BindingContext == this)
+                Device.BeginInvokeOnMainThread(async () => await GetRole());
         }
     }
 }

@@ -38,7 +38,7 @@ namespace IxteVan.ViewModels
 
             Device.BeginInvokeOnMainThread(async () =>
             {
-                if (App.loginFingerprint && FingerprintHardware)
+                if (App.loginFingerprint && await CrossFingerprint.Current.IsAvailableAsync(false))
                 {
                     await LoginFingerPrint();
                 }
@@ -123,6 +123,7 @@ namespace IxteVan.ViewModels
             {
                 IsBusy = true;
                 DoneThread = false;
+                App.clientService.User_loginCompleted -= ClientLogin_User_loginCompleted;
                 App.clientService.User_loginCompleted += ClientLogin_User_loginCompleted;
                 App.clientService.User_loginAsync(App.userLogin, App.userPassword);
 
@@ -156,6 +157,7 @@ namespace IxteVan.ViewModels
 
         private void ClientLogin_User_loginCompleted(object sender, User_loginCompletedEventArgs e)
         {
+            App.clientService.User_loginCompleted -= ClientLogin_User_loginCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string error = null;

@@ -29,6 +29,7 @@ namespace IxteVan.ViewModels
         private string resultEmail = string.Empty;
         private bool isBusy;
         private bool doneThread;
+        private bool doneEvent;
         /// <summary>
         /// Index of the picked event in ListEventUser; GetEvent sets it to 0 once the list has
         /// loaded.
@@ -63,9 +64,8 @@ namespace IxteVan.ViewModels
             SaveCommand = new Command(async() => await Save());
             SavePopupCommand = new Command(async () => await SavePopup());
 
-            // Both loads are queued on the main thread and share one DoneThread flag. GetEvent
-            // clears that flag before GetEmailContact starts, so the second load can also stop
-            // waiting when the first reply arrives.
+            // Both loads are queued on the main thread. GetEvent waits on its own flag, so the
+            // contact reply cannot end its wait before the events arrive.
             Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
             {
                 await GetEvent();
@@ -191,16 +191,15 @@ namespace IxteVan.ViewModels
         public Command GetEmailContactCommand { get; }
         /// <summary>
         /// Asks the service for the contacts of one user and event, then waits by polling
-        /// DoneThread every 200 ms. If the handler never sets DoneThread, which happens on a
-        /// service error or cancel, this loop never ends.
+        /// DoneThread every 200 ms. The handler sets it on success, error and cancel.
         /// </summary>
         async Task GetEmailContact(int userID, int eventID)
         {
             IsBusy = true;
             DoneThread = false;
             resultEmail = string.Empty;
-            // A new handler is added on every call and none is removed. After n calls, one reply
-            // runs the handler n times.
+            // One handler at a time; it removes itself when the reply arrives.
+            App.clientService.GetRelativeEmailEventCompleted -= ClientGetEmailContact_GetRelativeEmailEventCompleted;
             App.clientService.GetRelativeEmailEventCompleted += new EventHandler<GetRelativeEmailEventCompletedEventArgs>(ClientGetEmailContact_GetRelativeEmailEventCompleted);
             App.clientService.GetRelativeEmailEventAsync(userID, eventID);
             while (!DoneThread)
@@ -213,17 +212,16 @@ namespace IxteVan.ViewModels
                 // The full list is cleared before parsing, so a reply that fails to parse leaves
                 // the screen with no contacts.
                 ListEmailContactAll.Clear();
+                // ListEmailContact is made the same instance as ListEmailContactAll, so the list
+                // drops a search's filtered contacts and later Adds show without another property
+                // change.
+                ListEmailContact = ListEmailContactAll;
                 TableEmailContact listEmailContact = JsonConvert.DeserializeObject<TableEmailContact>(result);
-                // If table1 is empty, ListEmailContact keeps its old collection, which is
-                // ListEmailContactAll, now empty. The list therefore shows empty.
                 if (listEmailContact.table1.Count() != 0)
                 {
                     foreach (var data in listEmailContact.table1)
                     {
                         ListEmailContactAll.Add(data);
-                        // ListEmailContact is made the same instance as ListEmailContactAll, so
-                        // later Adds show without another property change.
-                        ListEmailContact = ListEmailContactAll;
                     }
                 }
             }
@@ -236,6 +234,7 @@ namespace IxteVan.ViewModels
         /// </summary>
         private void ClientGetEmailContact_GetRelativeEmailEventCompleted(object sender, GetRelativeEmailEventCompletedEventArgs e)
         {
+            App.clientService.GetRelativeEmailEventCompleted -= ClientGetEmailContact_GetRelativeEmailEventCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string errorClient = null;
@@ -247,11 +246,12 @@ namespace IxteVan.ViewModels
                 {
                     errorClient = "Cancelled";
                 }
-                // On error or cancel, only an alert is shown and DoneThread stays false, so the
-                // waiting GetEmailContact keeps polling.
+                // On error or cancel, an alert is shown, then the waiting GetEmailContact stops
+                // with no result.
                 if (!string.IsNullOrEmpty(errorClient))
                 {
                     await Application.Current.MainPage.DisplayAlert("Alert", "Check Internet Connection", "OK");
+                    DoneThread = true;
                 }
                 else
                 {
@@ -268,28 +268,26 @@ namespace IxteVan.ViewModels
 
         #region Get EventUser
         /// <summary>
-        /// Loads the event types (class detail group 20) into ListEventUser and waits on DoneThread
-        /// in the same way as GetEmailContact.
+        /// Loads the event types (class detail group 20) into ListEventUser and waits on its own
+        /// flag, which the event-type handler sets, in the same way as GetEmailContact.
         /// </summary>
         async Task GetEvent()
         {
             IsBusy = true;
-            DoneThread = false;
+            doneEvent = false;
             resultEvent = string.Empty;
+            App.clientService.GettblClassDetailCompleted -= ClientGetEvent_GettblClassDetailCompleted;
             App.clientService.GettblClassDetailCompleted += new EventHandler<GettblClassDetailCompletedEventArgs>(ClientGetEvent_GettblClassDetailCompleted);
             App.clientService.GettblClassDetailAsync(20);
 
-            // Nothing in this class's event-type handler sets DoneThread. This loop ends only when
-            // another reply, such as the contact reply, sets it.
-            while (!DoneThread)
+            while (!doneEvent)
             {
                 await Task.Delay(200);
             }
             try
             {
-                // resultEvent may still be empty when the loop ends, because the contact reply may
-                // have ended the wait. JSON parsing then gives null or throws, and the catch hides
-                // it.
+                // resultEvent is still empty after an error or cancel. JSON parsing then gives
+                // null, and the catch hides it.
                 TableEventUser listEvent = JsonConvert.DeserializeObject<TableEventUser>(resultEvent);
                 // A first row with an empty ClassDetailValue is taken to mean there are no events.
                 // Indexing [0] on an empty table throws and is swallowed.
@@ -309,11 +307,12 @@ namespace IxteVan.ViewModels
 
         }
         /// <summary>
-        /// Completion callback for GettblClassDetailAsync. It only stores the result and never sets
-        /// DoneThread.
+        /// Completion callback for GettblClassDetailAsync. It stores the result and ends GetEvent's
+        /// wait.
         /// </summary>
         void ClientGetEvent_GettblClassDetailCompleted(object sender, GettblClassDetailCompletedEventArgs e)
         {
+            App.clientService.GettblClassDetailCompleted -= ClientGetEvent_GettblClassDetailCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string errorClient = null;
@@ -328,6 +327,7 @@ namespace IxteVan.ViewModels
                 if (!string.IsNullOrEmpty(errorClient))
                 {
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.CheckInternet, "OK");
+                    doneEvent = true;
                 }
                 else
                 {
@@ -338,6 +338,7 @@ namespace IxteVan.ViewModels
                     catch (Exception)
                     {
                     }
+                    doneEvent = true;
                 }
             });
         }
@@ -401,6 +402,7 @@ namespace IxteVan.ViewModels
                     listEmailContactSelect.Add(emailContact.UserID);
                 }
             }
+            App.clientService.ChangetblUser_RelativeEmailCompleted -= ClientPutDataEmail_ChangetblUser_RelativeEmailCompleted;
             App.clientService.ChangetblUser_RelativeEmailCompleted += new EventHandler<ChangetblUser_RelativeEmailCompletedEventArgs>(ClientPutDataEmail_ChangetblUser_RelativeEmailCompleted);
             App.clientService.ChangetblUser_RelativeEmailAsync(listEmailContactSelect.ToArray(), EventID, App.userID);
             // This wait always ends, because the save handler sets DoneThread on success and on
@@ -421,6 +423,7 @@ namespace IxteVan.ViewModels
         }
         void ClientPutDataEmail_ChangetblUser_RelativeEmailCompleted(object sender, ChangetblUser_RelativeEmailCompletedEventArgs e)
         {
+            App.clientService.ChangetblUser_RelativeEmailCompleted -= ClientPutDataEmail_ChangetblUser_RelativeEmailCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string errorClient = null;

@@ -177,8 +177,8 @@ namespace IxteVan.ViewModels
                 errorLogin = string.Empty;
 
                 #region Login
-                // A handler is added on each attempt and none is removed. A later reply runs every
-                // handler added so far.
+                // One handler at a time; it removes itself when the reply arrives.
+                App.clientService.User_loginCompleted -= ClientLogin_User_loginCompleted;
                 App.clientService.User_loginCompleted += new EventHandler<User_loginCompletedEventArgs>(ClientLogin_User_loginCompleted);
                 App.clientService.User_loginAsync(Username, Password);
                 #endregion
@@ -243,6 +243,7 @@ namespace IxteVan.ViewModels
 
         void ClientLogin_User_loginCompleted(object sender, User_loginCompletedEventArgs e)
         {
+            App.clientService.User_loginCompleted -= ClientLogin_User_loginCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string errorClient = null;

@@ -226,9 +226,11 @@ namespace IxteVan.ViewModels
                 if (NewPIN.Equals(RetypeNewPIN))
                 {
                     DoneThread = false;
+                    ChangePINResult = false;
 
                     // Check pincode hien tai
                     // change neu trung
+                    App.clientService.UpdateUserPincodeCompleted -= ClientService_UpdateUserPincodeCompleted;
                     App.clientService.UpdateUserPincodeCompleted += ClientService_UpdateUserPincodeCompleted;
                     App.clientService.UpdateUserPincodeAsync(App.userID, NewPIN, OldPIN);
                     // Waits until the callback sets DoneThread, which it does on success, failure
@@ -267,6 +269,7 @@ namespace IxteVan.ViewModels
         /// </summary>
         private void ClientService_UpdateUserPincodeCompleted(object sender, UpdateUserPincodeCompletedEventArgs e)
         {
+            App.clientService.UpdateUserPincodeCompleted -= ClientService_UpdateUserPincodeCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string ketqua = null;

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials (only the camera permission the app asks for): the stand-in phone's camera is
+// Stand-in for Xamarin.Essentials' Permissions (the camera permission the app asks for): the stand-in phone's camera is
 // granted to the app.
 using System.Threading.Tasks;
 

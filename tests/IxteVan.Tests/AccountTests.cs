@@ -11,6 +11,7 @@ namespace IxteVan.Tests
             Assert.Contains("ALERT Status: Wrong user name or password", phone.LogIn("requester", "wrong"));
             Assert.Contains("entry entry_Password: \"\"", phone.Do("answer ok"));
             Assert.Contains("==== page: Home ====", phone.LogIn("requester", "req123"));
+            Assert.DoesNotContain("req123", phone.Settings);
             var menu = phone.Do("wait 15", "menu");
             Assert.Contains("Requester Nguyen", menu);
             Assert.Contains("tap btn_request: Request", menu);
@@ -173,6 +174,13 @@ namespace IxteVan.Tests
             phone.Start();
             Assert.Contains("Wrong PIN code", phone.Do("type entry_PINCode 2222"));
             Assert.Contains("==== page: Home ====", phone.Do("answer ok", "type entry_PINCode 1234"));
+
+            // A change that fails after one that succeeded is reported as failed, once.
+            phone.Do("menu", "tap btn_setting");
+            Assert.Contains("Changed successfully", phone.Do("type \"Old PIN\" 1234", "type \"New PIN\" 5678", "type \"Retype new PIN\" 5678", "tap \"Change PIN\""));
+            session.StopService();
+            Assert.Contains("ALERT Alert: Check your Internet connection", phone.Do("answer ok", "type \"Old PIN\" 5678", "type \"New PIN\" 4321", "type \"Retype new PIN\" 4321", "tap \"Change PIN\""));
+            Assert.Contains("ALERT Alert: Changing the PIN failed", phone.Do("answer ok"));
         }
 
         [Fact]

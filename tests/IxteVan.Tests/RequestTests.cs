@@ -158,6 +158,15 @@ namespace IxteVan.Tests
             Assert.Contains("ALERT Saved", phone.Do("tap Save"));
             phone.Do("answer ok", "menu", "tap btn_home", "menu", "tap btn_emailsetting");
             Assert.Contains("#2: checker | Checker Pham | checker@transport.example | [switch on]", phone.Do("pick picker_event \"Check-in notice\""));
+
+            // Without the service, each load and save ends with one alert.
+            session.StopService();
+            Assert.Contains("ALERT Alert: Check Internet Connection", phone.Do("pick picker_event \"Delivery notice\""));
+            var failed = phone.Do("answer ok");
+            Assert.DoesNotContain("ALERT", failed);
+            Assert.DoesNotContain("(refreshing)", failed);
+            Assert.Contains("ALERT Alert:", phone.Do("tap Save"));
+            Assert.Contains("ALERT Alert: Not completed", phone.Do("answer ok"));
         }
 
         [Fact]

@@ -122,6 +122,7 @@ namespace IxteVan.Tests
         readonly string program;
         readonly string url;
         readonly string settings = Path.Combine(Path.GetTempPath(), $"ixtevan-test-{Guid.NewGuid():N}.json");
+        readonly string secrets = Path.Combine(Path.GetTempPath(), $"ixtevan-test-{Guid.NewGuid():N}.secure.json");
         Process process;
 
         public Phone(string program, string url)
@@ -131,13 +132,16 @@ namespace IxteVan.Tests
             Start();
         }
 
+        /// <summary>What the app keeps in its settings.</summary>
+        public string Settings => File.ReadAllText(settings);
+
         /// <summary>The screen shown last.</summary>
         public string Screen { get; private set; }
 
         /// <summary>Starts the app (again, after <see cref="Quit"/>).</summary>
         public string Start()
         {
-            var env = new Dictionary<string, string> { ["MOBILE_SERVICE_URL"] = url, ["IXTEVAN_SETTINGS"] = settings };
+            var env = new Dictionary<string, string> { ["MOBILE_SERVICE_URL"] = url, ["IXTEVAN_SETTINGS"] = settings, ["IXTEVAN_SECURE_STORAGE"] = secrets };
             process = Session.Start($"\"{program}\"", env);
             process.BeginErrorReadLine();
             return Screen = ReadScreen(new StringBuilder());
@@ -219,6 +223,7 @@ namespace IxteVan.Tests
             if (process != null)
                 Quit();
             File.Delete(settings);
+            File.Delete(secrets);
         }
     }
 }
