@@ -101,13 +101,13 @@ namespace IxteVan.ViewModels
             // or not either request succeeds.
             await _navigation.PushModalAsync(new LoadingPage());
             resultUser = string.Empty;
-            // The handler is attached on every call and never detached, so each later load adds
-            // one more callback for this event.
+            // One handler at a time; it detaches itself when the reply arrives.
+            App.clientService.GetAllUserDepartmentCompleted -= ClientService_GetAllUserDepartmentCompleted;
             App.clientService.GetAllUserDepartmentCompleted += ClientService_GetAllUserDepartmentCompleted;
             App.clientService.GetAllUserDepartmentAsync(App.depID);
             // The completed handler sets resultUser on the UI thread, and this loop checks every
-            // 200 ms until that happens. When the call fails or is cancelled, the handler only
-            // shows an alert, so the loop keeps waiting.
+            // 200 ms until that happens. When the call fails or is cancelled, the handler shows an
+            // alert and sets it to null, which the parse below rejects.
             while (resultUser == string.Empty)
             {
                 await Task.Delay(200);
@@ -130,9 +130,9 @@ namespace IxteVan.ViewModels
                 // at index 0. For example, users Cole and Ames with the current user Ames end up
                 // as [None, Cole].
                 ListUserDep = new ObservableCollection<Model.User>(ListUserDep.OrderBy(u => u.FullName).ToList());
-                // Single throws when the current user is missing or appears twice; the empty catch
+                // SingleOrDefault throws when the current user appears twice; the empty catch
                 // below then leaves the list in whatever state it had reached.
-                var _user = ListUserDep.Where(a => a.UserID == App.userID).Single();
+                var _user = ListUserDep.Where(a => a.UserID == App.userID).SingleOrDefault();
                 ListUserDep.Remove(_user);
                 var none = new Model.User
                 {
@@ -147,6 +147,7 @@ namespace IxteVan.ViewModels
             }
 
             resultApprovalRecord = string.Empty;
+            App.clientService.GetAutoManagerApproveCompleted -= ClientService_GetAutoManagerApproveCompleted;
             App.clientService.GetAutoManagerApproveCompleted += ClientService_GetAutoManagerApproveCompleted;
             App.clientService.GetAutoManagerApproveAsync(App.userID);
             while (resultApprovalRecord == string.Empty)
@@ -186,11 +187,11 @@ namespace IxteVan.ViewModels
             }
             catch
             {
-                // This falls back to the "None" entry. It throws unless the first try block got
-                // far enough to insert exactly one user with UserID 0.
-                UserDepSelected = ListUserDep.Where(a => a.UserID == 0).Single();
+                // This falls back to the "None" entry, which is missing only when the user list
+                // failed to load; Start then stays hidden, as there is no one to pick.
+                UserDepSelected = ListUserDep.Where(a => a.UserID == 0).SingleOrDefault();
                 UserDepIndex = ListUserDep.IndexOf(UserDepSelected);
-                Btn_Start = true;
+                Btn_Start = UserDepSelected != null;
                 Btn_Pause = false;
                 Btn_Abort = false;
             }
@@ -199,6 +200,7 @@ namespace IxteVan.ViewModels
         string resultUser = string.Empty;
         private void ClientService_GetAllUserDepartmentCompleted(object sender, IxteVan.GetAllUserDepartmentCompletedEventArgs e)
         {
+            App.clientService.GetAllUserDepartmentCompleted -= ClientService_GetAllUserDepartmentCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string msg = null;
@@ -213,6 +215,7 @@ namespace IxteVan.ViewModels
                 if (!string.IsNullOrEmpty(msg))
                 {
                     await Application.Current.MainPage.DisplayAlert(RESX.AppResources.Alert, RESX.AppResources.CheckInternet, "OK");
+                    resultUser = null;
                     return;
                 }
                 try
@@ -230,6 +233,7 @@ namespace IxteVan.ViewModels
         string resultApprovalRecord = string.Empty;
         private void ClientService_GetAutoManagerApproveCompleted(object sender, IxteVan.GetAutoManagerApproveCompletedEventArgs e)
         {
+            App.clientService.GetAutoManagerApproveCompleted -= ClientService_GetAutoManagerApproveCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string msg = null;
@@ -244,6 +248,7 @@ namespace IxteVan.ViewModels
                 if (!string.IsNullOrEmpty(msg))
                 {
                     await Application.Current.MainPage.DisplayAlert(RESX.AppResources.Alert, RESX.AppResources.CheckInternet, "OK");
+                    resultApprovalRecord = null;
                     return;
                 }
                 try
@@ -270,6 +275,7 @@ namespace IxteVan.ViewModels
                 });
                 return;
             }
+            App.clientService.RunAutoManagerApproveCompleted -= ClientService_RunAutoManagerApproveCompleted;
             App.clientService.RunAutoManagerApproveCompleted += ClientService_RunAutoManagerApproveCompleted;
             // UserDepSelected is null until the load has set it, so this line needs the load to
             // have finished. Picking "None" sends UserID 0.
@@ -282,6 +288,7 @@ namespace IxteVan.ViewModels
         }
         private void ClientService_RunAutoManagerApproveCompleted(object sender, IxteVan.RunAutoManagerApproveCompletedEventArgs e)
         {
+            App.clientService.RunAutoManagerApproveCompleted -= ClientService_RunAutoManagerApproveCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string msg = null;
@@ -312,6 +319,7 @@ namespace IxteVan.ViewModels
                 });
                 return;
             }
+            App.clientService.PauseAutoManagerApproveCompleted -= ClientService_PauseAutoManagerApproveCompleted;
             App.clientService.PauseAutoManagerApproveCompleted += ClientService_PauseAutoManagerApproveCompleted;
             // Pause and Abort send only the date range and the current user, with no delegate.
             App.clientService.PauseAutoManagerApproveAsync(StartDate, EndDate, App.userID);
@@ -321,6 +329,7 @@ namespace IxteVan.ViewModels
         }
         private void ClientService_PauseAutoManagerApproveCompleted(object sender, IxteVan.PauseAutoManagerApproveCompletedEventArgs e)
         {
+            App.clientService.PauseAutoManagerApproveCompleted -= ClientService_PauseAutoManagerApproveCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string msg = null;
@@ -351,6 +360,7 @@ namespace IxteVan.ViewModels
                 });
                 return;
             }
+            App.clientService.AbortAutoManagerApproveCompleted -= ClientService_AbortAutoManagerApproveCompleted;
             App.clientService.AbortAutoManagerApproveCompleted += ClientService_AbortAutoManagerApproveCompleted;
             App.clientService.AbortAutoManagerApproveAsync(StartDate, EndDate, App.userID);
             Btn_Start = true;
@@ -359,6 +369,7 @@ namespace IxteVan.ViewModels
         }
         private void ClientService_AbortAutoManagerApproveCompleted(object sender, IxteVan.AbortAutoManagerApproveCompletedEventArgs e)
         {
+            App.clientService.AbortAutoManagerApproveCompleted -= ClientService_AbortAutoManagerApproveCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string msg = null;

@@ -65,15 +65,19 @@ namespace IxteVan.ViewModels
         public Command DenyCommand { get; }
         private async System.Threading.Tasks.Task denyCommand()
         {
-            App.clientService.ApproveForwarderAsync(_requestDHLID, false, App.userID, Reason);
+            App.clientService.ApproveForwarderCompleted -= ClientService_ApproveForwarderCompleted;
             App.clientService.ApproveForwarderCompleted += ClientService_ApproveForwarderCompleted;
+            App.clientService.ApproveForwarderAsync(_requestDHLID, false, App.userID, Reason);
             await _navigation.PopAllPopupAsync();
-            MessagingCenter.Send<ConfirmationDenyPopupViewModel, string>(this, "RefreshConfrimationPage", "Refresh");
             MessagingCenter.Unsubscribe<string>(this, "RefreshConfrimationPage");
         }
 
+        /// <summary>
+        /// The confirmation page is told to reload once the service has answered the deny.
+        /// </summary>
         private void ClientService_ApproveForwarderCompleted(object sender, ApproveForwarderCompletedEventArgs e)
         {
+            App.clientService.ApproveForwarderCompleted -= ClientService_ApproveForwarderCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string error = null;
@@ -89,6 +93,7 @@ namespace IxteVan.ViewModels
                 {
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, error, "OK");
                 }
+                MessagingCenter.Send<ConfirmationDenyPopupViewModel, string>(this, "RefreshConfrimationPage", "Refresh");
             });
         }
 

@@ -41,12 +41,14 @@ namespace IxteVan.ViewModels
 
         private void GetDetail()
         {
+            App.clientService.GettblRequestForwarderDetailCompleted -= ClientService_GettblRequestForwarderDetailCompleted;
             App.clientService.GettblRequestForwarderDetailCompleted += ClientService_GettblRequestForwarderDetailCompleted;
             App.clientService.GettblRequestForwarderDetailAsync(_requestDHLID);
         }
 
         private void ClientService_GettblRequestForwarderDetailCompleted(object sender, GettblRequestForwarderDetailCompletedEventArgs e)
         {
+            App.clientService.GettblRequestForwarderDetailCompleted -= ClientService_GettblRequestForwarderDetailCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string error = null;
@@ -82,6 +84,10 @@ namespace IxteVan.ViewModels
                     {
 
                     }
+                }
+                else
+                {
+                    await Application.Current.MainPage.DisplayAlert(AppResources.Alert, error, "OK");
                 }
             });
         }

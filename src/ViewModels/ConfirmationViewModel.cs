@@ -160,15 +160,13 @@ namespace IxteVan.ViewModels
             IsBusy = true;
             DoneThread = false;
             
-            // The handler is added again on every call and never removed. After n loads, one
-            // completion runs the handler n times.
+            // One handler at a time; it removes itself when the completion arrives.
+            App.clientService.GettblRequestForwarderCompleted -= ClientService_GettblRequestForwarderCompleted;
             App.clientService.GettblRequestForwarderCompleted += ClientService_GettblRequestForwarderCompleted;
             App.clientService.GettblRequestForwarderAsync(1, 0, App.depID);
 
-            // Waits in 500 ms steps until the completion handler sets DoneThread. The handler sets
-            // it only on a successful parse or in its catch block. After a service error, a
-            // cancellation, or a first row whose RequestID is 0, it stays false and this loop does
-            // not end.
+            // Waits in 500 ms steps until the completion handler sets DoneThread, which it does
+            // after a parse, a "no data" first row, a service error and a cancellation.
             while (!DoneThread)
             {
                 await Task.Delay(500);
@@ -182,12 +180,14 @@ namespace IxteVan.ViewModels
         public Command IsRealManagerCommand { get; }
         void IsRealManager()
         {
+            App.clientService.IsRealDRAVARIOManagerCompleted -= ClientService_IsRealDRAVARIOManagerCompleted;
             App.clientService.IsRealDRAVARIOManagerCompleted += ClientService_IsRealDRAVARIOManagerCompleted;
             App.clientService.IsRealDRAVARIOManagerAsync(App.userID);
         }
 
         private void ClientService_IsRealDRAVARIOManagerCompleted(object sender, IsRealDRAVARIOManagerCompletedEventArgs e)
         {
+            App.clientService.IsRealDRAVARIOManagerCompleted -= ClientService_IsRealDRAVARIOManagerCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string ex = string.Empty;
@@ -220,6 +220,7 @@ namespace IxteVan.ViewModels
         #region GettblRequestForwarderCompleted
         private void ClientService_GettblRequestForwarderCompleted(object sender, GettblRequestForwarderCompletedEventArgs e)
         {
+            App.clientService.GettblRequestForwarderCompleted -= ClientService_GettblRequestForwarderCompleted;
             Device.BeginInvokeOnMainThread(() =>
             {
                 string ex = string.Empty;
@@ -237,8 +238,8 @@ namespace IxteVan.ViewModels
                         var content = JsonConvert.DeserializeObject<TableRequestDRAVARIO>(e.Result);
                         
                         // A first row with RequestID 0 is treated as "no data": the list stays
-                        // cleared and no header is set. An empty or null table1 throws instead,
-                        // and the catch then shows NothingToConfirm.
+                        // cleared and the header shows NothingToConfirm. An empty or null table1
+                        // throws instead, and the catch shows the same.
                         if (content.table1[0].RequestID != 0)
                         {
                             ObservableCollection<RequestDRAVARIO> listRequestDRAVARIO = new ObservableCollection<RequestDRAVARIO>();
@@ -266,6 +267,11 @@ namespace IxteVan.ViewModels
                             LvHeader = string.Empty;
                             DoneThread = true;
                         }
+                        else
+                        {
+                            LvHeader = AppResources.NothingToConfirm;
+                            DoneThread = true;
+                        }
                     }
                     catch (Exception)
                     {
@@ -273,6 +279,11 @@ namespace IxteVan.ViewModels
                         DoneThread = true;
                     }
                    
+                }
+                else
+                {
+                    ErrorFromServer = ex;
+                    DoneThread = true;
                 }
             });
         }
@@ -297,12 +308,13 @@ namespace IxteVan.ViewModels
                         bool accept = await Application.Current.MainPage.DisplayAlert(AppResources.Approve, AppResources.AreYouSure, "Ok", AppResources.Cancel);
                         if (accept)
                         {
-                            // The approve request is sent before its completion handler is
-                            // attached, and a new handler is added on every approval. The row is
-                            // removed right away without waiting for the server. A failure only
-                            // shows an alert and does not restore the row.
-                            App.clientService.ApproveForwarderAsync(requestDRAVARIO.RequestID, true, App.userID, string.Empty);
+                            // The completion handler is attached before the approve request is
+                            // sent and removes itself when it runs. The row is removed right away
+                            // without waiting for the server. A failure only shows an alert and
+                            // does not restore the row.
+                            App.clientService.ApproveForwarderCompleted -= ClientService_ApproveForwarderCompleted;
                             App.clientService.ApproveForwarderCompleted += ClientService_ApproveForwarderCompleted;
+                            App.clientService.ApproveForwarderAsync(requestDRAVARIO.RequestID, true, App.userID, string.Empty);
 
                             ListRequestDRAVARIO.Remove(requestDRAVARIO);
                             _oldRequest = null;
@@ -353,6 +365,7 @@ namespace IxteVan.ViewModels
         #region ApproveForwarderCompleted
         private void ClientService_ApproveForwarderCompleted(object sender, ApproveForwarderCompletedEventArgs e)
         {
+            App.clientService.ApproveForwarderCompleted -= ClientService_ApproveForwarderCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string ex = string.Empty;

@@ -101,6 +101,15 @@ namespace IxteVan.Tests
             Assert.Contains("button btn_Start", aborted);
             Assert.DoesNotContain("btn_Abort", aborted);
             Assert.Contains("=> None", phone.Do("back", "tap ByPass"));
+
+            // Without the service, the shipments and the ByPass page stop waiting after its alerts.
+            session.StopService();
+            Assert.DoesNotContain("(refreshing)", phone.Do("back", "refresh lv_requestDRAVARIO"));
+            Assert.Contains("ALERT Alert: Check your Internet connection", phone.Do("tap ByPass"));
+            Assert.Contains("ALERT Alert: Check your Internet connection", phone.Do("answer ok"));
+            var failed = phone.Do("answer ok");
+            Assert.Contains("==== page: ByPass ====", failed);
+            Assert.DoesNotContain("btn_Start", failed);
         }
 
         [Fact]
