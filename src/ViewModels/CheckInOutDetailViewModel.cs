@@ -78,13 +78,13 @@ namespace IxteVan.ViewModels
 
         /// <summary>
         /// Fires the service call, then waits for the completed handler to fill _resultList. If the
-        /// call fails the handler leaves _resultList empty, so this loop keeps waiting.
+        /// call fails the handler sets it to null, which the parse below rejects.
         /// </summary>
         private async Task GetList()
         {
             _resultList = string.Empty;
-            // The handler is added on every call and never removed, so a later response from the
-            // shared client also reaches earlier subscriptions.
+            // One handler at a time; it removes itself when the response arrives.
+            App.clientService.GetResponeGoodsbyTripIDCompleted -= ClientGetListCheckInOut_GetResponeGoodsbyTripIDCompleted;
             App.clientService.GetResponeGoodsbyTripIDCompleted += ClientGetListCheckInOut_GetResponeGoodsbyTripIDCompleted;
             App.clientService.GetResponeGoodsbyTripIDAsync(_tripInfoLocation.TripID, _tripInfoLocation.FromLocationID);
             while (_resultList == string.Empty) { await Task.Delay(200); }
@@ -125,6 +125,7 @@ namespace IxteVan.ViewModels
 
         private void ClientGetListCheckInOut_GetResponeGoodsbyTripIDCompleted(object sender, GetResponeGoodsbyTripIDCompletedEventArgs e)
         {
+            App.clientService.GetResponeGoodsbyTripIDCompleted -= ClientGetListCheckInOut_GetResponeGoodsbyTripIDCompleted;
 
             // Runs on the main thread so that _resultList and the alert are set from the UI thread
             // that GetList awaits on.
@@ -141,11 +142,12 @@ namespace IxteVan.ViewModels
                     error = AppResources.Cancelled;
                 }
 
-                // On error or cancel, only a connection alert is shown and _resultList is left
-                // empty.
+                // On error or cancel, a connection alert is shown and _resultList is set to null,
+                // which ends GetList's wait.
                 if (!string.IsNullOrEmpty(error))
                 {
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.CheckInternet, "OK");
+                    _resultList = null;
                 }
                 else
                 {

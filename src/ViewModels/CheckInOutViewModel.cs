@@ -257,9 +257,8 @@ namespace IxteVan.ViewModels
                     DoneThread = false;
                     // Print Result
                     TripCode = result.Text;
-                    // Each scan adds another subscription that is never removed. After n lookups,
-                    // one reply runs the handler n times, which is harmless here because it only
-                    // copies the same result and sets the flag.
+                    // One subscription at a time; the handler removes it when the reply arrives.
+                    App.clientService.GettblTripbyTripCodeCompleted -= ClientGetTripByScan_GettblTripbyTripCodeCompleted;
                     App.clientService.GettblTripbyTripCodeCompleted += ClientGetTripByScan_GettblTripbyTripCodeCompleted;
                     App.clientService.GettblTripbyTripCodeAsync(result.Text);
                     while (!DoneThread) { await Task.Delay(500); }
@@ -351,6 +350,7 @@ namespace IxteVan.ViewModels
             {
                 DoneThread = false;
                 IsBusy = true;
+                App.clientService.GettblTripbyTripCodeCompleted -= ClientGetTripByScan_GettblTripbyTripCodeCompleted;
                 App.clientService.GettblTripbyTripCodeCompleted += ClientGetTripByScan_GettblTripbyTripCodeCompleted;
                 App.clientService.GettblTripbyTripCodeAsync(TripCode);
                 // This waits until the handler sets DoneThread. The handler sets it on success and
@@ -401,6 +401,7 @@ namespace IxteVan.ViewModels
         /// </summary>
         private void ClientGetTripByScan_GettblTripbyTripCodeCompleted(object sender, GettblTripbyTripCodeCompletedEventArgs e)
         {
+            App.clientService.GettblTripbyTripCodeCompleted -= ClientGetTripByScan_GettblTripbyTripCodeCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 IsBusy = true;
@@ -457,6 +458,9 @@ namespace IxteVan.ViewModels
         private INavigation _navigation;
         private ObservableCollection<CheckInOutDetail> _listCheckIn = new ObservableCollection<CheckInOutDetail>();
         private bool _canCheckIn = true;
+        // Check-in replies still awaited, and whether a ticked row failed.
+        private int _pendingCheckIns;
+        private bool _checkInFailed;
 
         public CheckInTabViewModel(INavigation navigation)
         {
@@ -533,7 +537,10 @@ namespace IxteVan.ViewModels
                     await _navigation.PushModalAsync(new LoadingPage());
                     await PutCheckInDataAsync();
                     await _navigation.PopModalAsync();
-                    await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmComplete, AppResources.UpdateCheckIn, "Ok");
+                    if (_checkInFailed)
+                        await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmFail, AppResources.Uncompleted, "Ok");
+                    else
+                        await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmComplete, AppResources.UpdateCheckIn, "Ok");
                 }
             });
         }
@@ -541,11 +548,13 @@ namespace IxteVan.ViewModels
         /// <summary>
         /// Sends one check-in call per ticked row, then asks the service to e-mail the checker with
         /// the comma-separated ResponseGoodsIDs, for example "12,15,20". If no row is ticked,
-        /// listResponse stays "".
+        /// listResponse stays "". A row whose quantity doesn't parse fails and is not sent.
         /// </summary>
         private async Task PutCheckInDataAsync()
         {
             string listResponse = "";
+            _pendingCheckIns = 0;
+            _checkInFailed = false;
             foreach (var item in ListCheckIn)
             {
                 if (item.CheckedInFlg)
@@ -557,30 +566,40 @@ namespace IxteVan.ViewModels
                     else note = string.Empty;
                     // Matches the decimal separator to the language before parsing. For example,
                     // "1,5" becomes "1.5" under "en", and "1.5" becomes "1,5" under "vi".
-                    // Decimal.Parse uses the current culture, so a value that does not fit it
-                    // throws.
+                    // Decimal.TryParse uses the current culture, so a value that does not fit it
+                    // fails.
                     if (App.Language == "en") item.CheckQty = item.CheckQty.Replace(",", ".");
                     else if (App.Language == "vi") item.CheckQty = item.CheckQty.Replace(".", ",");
-                    // A handler is added for every ticked row and never removed. With k handlers
-                    // attached, each reply runs the handler k times, so one failure can show
-                    // several alerts.
+                    if (!Decimal.TryParse(item.CheckQty, out decimal checkQty))
+                    {
+                        _checkInFailed = true;
+                        continue;
+                    }
+                    // One handler serves every row's reply; it is removed once all have come.
+                    App.clientService.AddtblTripRouteGoodsCheckInCompleted -= ClientPutCheckInData_AddtblTripRouteGoodsCheckInCompleted;
                     App.clientService.AddtblTripRouteGoodsCheckInCompleted += ClientPutCheckInData_AddtblTripRouteGoodsCheckInCompleted;
-                    App.clientService.AddtblTripRouteGoodsCheckInAsync(item.TripRouteID, item.ResponseGoodsID, Decimal.Parse(item.CheckQty), item.CheckedInFlg, note, App.userID);
+                    _pendingCheckIns++;
+                    App.clientService.AddtblTripRouteGoodsCheckInAsync(item.TripRouteID, item.ResponseGoodsID, checkQty, item.CheckedInFlg, note, App.userID);
                     if (listResponse == "") listResponse = item.ResponseGoodsID.ToString();
                     else listResponse += "," + item.ResponseGoodsID.ToString();
                 }
             }
 
-            // The check-in calls are not awaited. This fixed one-second pause is the only gap
-            // before the mail request, so the check-ins may not have finished when it is sent.
-            await Task.Delay(1000);
+            // The mail request waits until every check-in call has been answered.
+            while (_pendingCheckIns > 0)
+            {
+                await Task.Delay(200);
+            }
+            App.clientService.AddtblTripRouteGoodsCheckInCompleted -= ClientPutCheckInData_AddtblTripRouteGoodsCheckInCompleted;
 
+            App.clientService.SendMailToCheckerCompleted -= ClientPutListResponse_SendMailToCheckerCompleted;
             App.clientService.SendMailToCheckerCompleted += ClientPutListResponse_SendMailToCheckerCompleted;
             App.clientService.SendMailToCheckerAsync(listResponse, App.TripID, App.userID, App.fullName);
         }
 
         private void ClientPutListResponse_SendMailToCheckerCompleted(object sender, SendMailToCheckerCompletedEventArgs e)
         {
+            App.clientService.SendMailToCheckerCompleted -= ClientPutListResponse_SendMailToCheckerCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string error = null;
@@ -615,6 +634,7 @@ namespace IxteVan.ViewModels
         {
             Device.BeginInvokeOnMainThread(async () =>
             {
+                _pendingCheckIns--;
                 // Check error
                 string error = null;
                 if (e.Error != null)
@@ -628,6 +648,7 @@ namespace IxteVan.ViewModels
 
                 if (!string.IsNullOrEmpty(error))
                 {
+                    _checkInFailed = true;
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.CheckInternet, "OK");
                 }
                 else
@@ -638,6 +659,7 @@ namespace IxteVan.ViewModels
                         // row.
                         if (e.Result == 0)
                         {
+                            _checkInFailed = true;
                             await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmFail, AppResources.ConfirmFail, "Ok");
                         }
                     }

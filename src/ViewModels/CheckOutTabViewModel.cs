@@ -17,6 +17,9 @@ namespace IxteVan.ViewModels
         string errorCheckOutStatus = string.Empty;
         private ObservableCollection<CheckInOutDetail> listCheckOut = new ObservableCollection<CheckInOutDetail>();
         bool canCheckOut = true;
+        // Check-out replies still awaited, and whether a sent row failed.
+        int pendingCheckOuts;
+        bool checkOutFailed;
 
         public CheckOutTabViewModel(INavigation navigation)
         {
@@ -95,7 +98,10 @@ namespace IxteVan.ViewModels
                     await _navigation.PushModalAsync(new LoadingPage());
                     await PutCheckOutData();
                     await _navigation.PopModalAsync();
-                    await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmComplete, "", "Ok");
+                    if (checkOutFailed)
+                        await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmFail, AppResources.Uncompleted, "Ok");
+                    else
+                        await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmComplete, "", "Ok");
                 }
             });
         }
@@ -103,6 +109,8 @@ namespace IxteVan.ViewModels
         private async Task PutCheckOutData()
         {
             errorCheckOutStatus = string.Empty;
+            pendingCheckOuts = 0;
+            checkOutFailed = false;
             string listResponse = "";
             foreach (var item in ListCheckOut)
             {
@@ -132,9 +140,18 @@ namespace IxteVan.ViewModels
                         {
                             item.CheckQty = item.CheckQty.Replace(".", ",");
                         }
+                        // A quantity that doesn't parse fails the row, and it is not sent.
+                        if (!decimal.TryParse(item.CheckQty, out decimal checkQty))
+                        {
+                            checkOutFailed = true;
+                            continue;
+                        }
+                        // One handler serves every row's reply; it is removed once all have come.
+                        // The row counts as checked out (status 5) when its reply says so.
+                        App.clientService.AddtblTripRouteGoodsCheckOutCompleted -= ClientPutCheckOutData_AddtblTripRouteGoodsCheckOutCompleted;
                         App.clientService.AddtblTripRouteGoodsCheckOutCompleted += ClientPutCheckOutData_AddtblTripRouteGoodsCheckOutCompleted;
-                        App.clientService.AddtblTripRouteGoodsCheckOutAsync(item.TripRouteID, item.ResponseGoodsID, decimal.Parse(item.CheckQty), item.CheckedInFlg, note, App.userID);
-                        item.ResponseGoodsStatusID = 5;
+                        pendingCheckOuts++;
+                        App.clientService.AddtblTripRouteGoodsCheckOutAsync(item.TripRouteID, item.ResponseGoodsID, checkQty, item.CheckedInFlg, note, App.userID, item);
 
                         if (listResponse == "")
                         {
@@ -165,7 +182,12 @@ namespace IxteVan.ViewModels
                 await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmFail, errorCheckOutStatus, "OK");
             }
 
-            await Task.Delay(1000);
+            // The mail request waits until every check-out call has been answered.
+            while (pendingCheckOuts > 0)
+            {
+                await Task.Delay(200);
+            }
+            App.clientService.AddtblTripRouteGoodsCheckOutCompleted -= ClientPutCheckOutData_AddtblTripRouteGoodsCheckOutCompleted;
             App.clientService.SendmailToRecipientAsync(listResponse, App.TripID, App.userID, App.fullName);
         }
 
@@ -173,6 +195,7 @@ namespace IxteVan.ViewModels
         {
             Device.BeginInvokeOnMainThread(async () =>
             {
+                pendingCheckOuts--;
                 string error = null;
                 if (e.Error != null)
                 {
@@ -184,7 +207,17 @@ namespace IxteVan.ViewModels
                 }
                 if (!string.IsNullOrEmpty(error))
                 {
+                    checkOutFailed = true;
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.CheckInternet, "OK");
+                }
+                // A Result of 0 from the service is a refused check-out for that row.
+                else if (e.Result == 0)
+                {
+                    checkOutFailed = true;
+                }
+                else
+                {
+                    ((CheckInOutDetail)e.UserState).ResponseGoodsStatusID = 5;
                 }
             });
         }

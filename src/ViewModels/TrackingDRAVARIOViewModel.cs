@@ -229,15 +229,15 @@ namespace IxteVan.ViewModels
                 IsBusy = true;
 
                 resultDRAVARIOTracking = string.Empty;
+                DoneThread = false;
 
-                // The handler is added on every lookup and never removed here, so each earlier
-                // lookup leaves one more subscription that will also run on completion.
+                // One handler at a time; it removes itself when the lookup completes.
+                App.clientService.ForwarderTrackingCompleted -= ClientService_ForwarderTrackingCompleted;
                 App.clientService.ForwarderTrackingCompleted += ClientService_ForwarderTrackingCompleted;
                 App.clientService.ForwarderTrackingAsync(AirwayBill);
-                // Poll every 200 ms until the completion handler stores a result or flags an
-                // error. If the handler stores an empty string, the loop keeps waiting, because
-                // only a non-empty result or ErrorWBVisible ends it.
-                while (resultDRAVARIOTracking == string.Empty)
+                // Poll every 200 ms until the completion handler stores a result, even an empty
+                // one (DoneThread), or flags an error (ErrorWBVisible).
+                while (resultDRAVARIOTracking == string.Empty && !DoneThread)
                 {
                     if (ErrorWBVisible == true)
                         break;
@@ -249,8 +249,8 @@ namespace IxteVan.ViewModels
                 try
                 {
                     // An error result breaks the loop with resultDRAVARIOTracking still empty. The
-                    // parse then either throws or returns null, and the catch below shows the
-                    // generic error text in place of the service message.
+                    // parse then either throws or returns null, and the catch below keeps the
+                    // service message that the handler has shown.
                     TableTrackingDRAVARIOModel trackingDRAVARIO = JsonConvert.DeserializeObject<TableTrackingDRAVARIOModel>(resultDRAVARIOTracking);
                     // Indexing Table1[0] throws when the table is empty, and that is reported
                     // through the catch as a parse error. An empty Checkpoint on the first row
@@ -275,7 +275,8 @@ namespace IxteVan.ViewModels
                 }
                 catch (Exception)
                 {
-                    ErrorWB = AppResources.Error;
+                    if (!ErrorWBVisible)
+                        ErrorWB = AppResources.Error;
                     ErrorWBVisible = true;
                     DoneThread = true;
                 }
@@ -295,6 +296,7 @@ namespace IxteVan.ViewModels
         /// </summary>
         private void ClientService_ForwarderTrackingCompleted(object sender, ForwarderTrackingCompletedEventArgs e)
         {
+            App.clientService.ForwarderTrackingCompleted -= ClientService_ForwarderTrackingCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string messageError = null;
@@ -314,8 +316,7 @@ namespace IxteVan.ViewModels
                     ErrorWBVisible = false;
                     try
                     {
-                        // This is the value that ends the wait in GetTrackingDRAVARIO, provided it is
-                        // non-empty.
+                        // This value, with DoneThread, ends the wait in GetTrackingDRAVARIO.
                         resultDRAVARIOTracking = e.Result;
                         DoneThread = true;
                     }

@@ -44,7 +44,12 @@ namespace IxteVan.Tests
             Assert.Contains("tabs: [Check in]* [Check out]", phone.Screen);
             Assert.Contains("#1: Warehouse A → | Factory B | 8 | Pallet | Waiting | [switch off]", phone.Screen);
 
-            phone.Do("toggle lv_CheckIn#1", "type lv_CheckIn#1>Quantity: 7", "type lv_CheckIn#1>Remark \"one pallet short\"");
+            // A mistyped quantity fails the confirm and sends nothing.
+            phone.Do("toggle lv_CheckIn#1", "type lv_CheckIn#1>Quantity: 7..5", "tap btn_ConfirmCheckIn");
+            Assert.Contains("ALERT Confirmation failed: Not completed", phone.Do("answer ok"));
+            Assert.DoesNotContain("checked in on trip TRIP001: RG", session.ServiceOutput);
+
+            phone.Do("answer ok", "type lv_CheckIn#1>Quantity: 7", "type lv_CheckIn#1>Remark \"one pallet short\"");
             Assert.Contains("ALERT Confirm: Are you sure?", phone.Do("tap btn_ConfirmCheckIn"));
             Assert.Contains("ALERT Confirmed: Check-in updated", phone.Do("answer ok"));
             Assert.Contains("MAIL to requester@transport.example, checker@transport.example: Check-in: Checker Pham checked in on trip TRIP001: RG000006 7 Pallet (Checked in (short))", session.ServiceOutput);
@@ -78,6 +83,31 @@ namespace IxteVan.Tests
 
             phone.Do("answer ok", "back");
             Assert.Contains("#2: Warehouse A → | Factory B | 12 | Carton | Checked out | requester | [switch off]", phone.Do("pick picker_location \"Factory B\"", "tap \"Check out\""));
+        }
+
+        [Fact]
+        public void A_mistyped_quantity_or_a_lost_service_fails_each_confirm_once()
+        {
+            using var session = new Session();
+            var phone = OpenStop(session, "Factory B");
+            phone.Do("tap \"Check out\"", "toggle lv_CheckOut#2", "type lv_CheckOut#2>Quantity: 1..2", "tap btn_ConfirmCheckOut");
+            Assert.Contains("ALERT Confirmation failed: Not completed", phone.Do("answer ok"));
+            phone.Do("answer ok", "type lv_CheckOut#2>Quantity: \"\"");
+            session.StopService();
+            for (var attempt = 0; attempt < 2; attempt++)
+            {
+                Assert.Contains("ALERT Alert: Check your Internet connection", phone.Do("tap btn_ConfirmCheckOut", "answer ok"));
+                Assert.Contains("ALERT Confirmation failed: Not completed", phone.Do("answer ok"));
+                phone.Do("answer ok");
+            }
+            // The check-in row of this stop is ticked already.
+            phone.Do("tap \"Check in\"");
+            for (var attempt = 0; attempt < 2; attempt++)
+            {
+                Assert.Contains("ALERT Alert: Check your Internet connection", phone.Do("tap btn_ConfirmCheckIn", "answer ok"));
+                Assert.Contains("ALERT Confirmation failed: Not completed", phone.Do("answer ok"));
+                phone.Do("answer ok");
+            }
         }
     }
 }
