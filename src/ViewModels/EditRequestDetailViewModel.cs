@@ -484,7 +484,8 @@ namespace IxteVan.ViewModels
             Detail = new RequestGoodsDetail();
 
             // From and to must both be chosen and must differ. Each failed check shows an alert
-            // and returns before any service call.
+            // and returns before any service call. A quantity that doesn't parse, in the main
+            // slot or in an extra slot with a unit, fails the unit and quantity check.
             if (FromLocationSelected == null || ToLocationSelected == null || FromLocationSelected.LocationID == ToLocationSelected.LocationID)
             {
                 Device.BeginInvokeOnMainThread(async () =>
@@ -493,7 +494,10 @@ namespace IxteVan.ViewModels
                 });
                 return;
             }
-            else if (UnitSelected == null || QuantityOfGoodsUnit == null || QuantityOfGoodsUnit == "" || decimal.Parse(QuantityOfGoodsUnit) == decimal.Zero)
+            else if (UnitSelected == null || QuantityOfGoodsUnit == null || QuantityOfGoodsUnit == "" || !decimal.TryParse(QuantityOfGoodsUnit, out decimal quantity) || quantity == decimal.Zero
+                || Unit1Selected != null && !string.IsNullOrEmpty(QuantityOfGoodsUnit1) && !decimal.TryParse(QuantityOfGoodsUnit1, out _)
+                || Unit2Selected != null && !string.IsNullOrEmpty(QuantityOfGoodsUnit2) && !decimal.TryParse(QuantityOfGoodsUnit2, out _)
+                || Unit3Selected != null && !string.IsNullOrEmpty(QuantityOfGoodsUnit3) && !decimal.TryParse(QuantityOfGoodsUnit3, out _))
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
@@ -572,8 +576,9 @@ namespace IxteVan.ViewModels
                 try
                 {
                     // An extra slot is sent only when a unit is selected and the quantity parses
-                    // to a non-zero value. Here the quantity is parsed before the separator swap,
-                    // so a parse failure skips the slot without an alert.
+                    // to a non-zero value. Here the quantity is parsed before the separator swap;
+                    // the check above has refused one that doesn't parse, so only an empty
+                    // quantity skips the slot here.
                     if (Unit1Selected != null && QuantityOfGoodsUnit1 != null && decimal.Parse(QuantityOfGoodsUnit1) != decimal.Zero)
                     {
                         Detail.GoodsUnitID1 = Unit1Selected.ClassDetailCode; 
@@ -660,8 +665,8 @@ namespace IxteVan.ViewModels
 
             IsBusy = true;
             DoneThread = false;
-            // A handler is added on every Save while the shared client keeps it; a second Save on
-            // the same view model therefore runs this handler twice for each result.
+            // One handler at a time; it removes itself when the result arrives.
+            App.clientService.UpdateRequestGoodsCompleted -= ClientService_UpdateRequestGoodsCompleted;
             App.clientService.UpdateRequestGoodsCompleted += new EventHandler<UpdateRequestGoodsCompletedEventArgs>(ClientService_UpdateRequestGoodsCompleted);
             // Slot 1 and 2 go in their matching parameters and slot 3 near the end; the two zero
             // arguments and the constant 1 fill parameters this screen does not use. Only the ID
@@ -673,17 +678,16 @@ namespace IxteVan.ViewModels
                 Detail.RemarksCoordinator, 1, App.userID, Detail.GoodsUnitID3, Detail.QuantityOfGoodsUnit3, Detail.PriorityID);
 
 
-            // Polls every 200 ms. DoneThread is set only on a result or an exception while reading
-            // it; on a network error or cancel it stays false, so this loop never ends and IsBusy
-            // stays true.
+            // Polls every 200 ms until the handler sets DoneThread, on a result, an exception while
+            // reading it, a network error or a cancel.
             while (DoneThread == false)
             {
                 await Task.Delay(200);
             }
             IsBusy = false;
 
-            // A result other than 1 means the service refused the edit; the page still closes and
-            // the list still gets refreshed.
+            // A result other than 1, or no result, means the edit was not applied; the page still
+            // closes and the list still gets refreshed.
             if (Edited == false)
             {
                 await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.YouCantEditThisRequest, "OK");
@@ -696,10 +700,11 @@ namespace IxteVan.ViewModels
         }
         /// <summary>
         /// Sets DoneThread and Edited from the update result on the main thread, which is the
-        /// thread Save polls from. On an error or cancel only the check-internet alert is shown.
+        /// thread Save polls from. On an error or cancel the check-internet alert is shown first.
         /// </summary>
         private void ClientService_UpdateRequestGoodsCompleted(object sender, UpdateRequestGoodsCompletedEventArgs e)
         {
+            App.clientService.UpdateRequestGoodsCompleted -= ClientService_UpdateRequestGoodsCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string message = null;
@@ -717,6 +722,8 @@ namespace IxteVan.ViewModels
                 if (!String.IsNullOrEmpty(message))
                 {
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.CheckInternet, "OK");
+                    Edited = false;
+                    DoneThread = true;
                 }
 
                 else
@@ -755,16 +762,17 @@ namespace IxteVan.ViewModels
         public Command GetLocationCommand { get; }
         private void GetLocation()
         {
+            // The clientService is shared app-wide; this view model keeps one handler, which
+            // removes itself when the result arrives.
+            App.clientService.GettblLocationCompleted -= ClientGetLocationList_GettblLocationCompleted;
             App.clientService.GettblLocationCompleted += new EventHandler<GettblLocationCompletedEventArgs>(ClientGetLocationList_GettblLocationCompleted);
-            // The clientService is shared app-wide, so each call adds another handler. If another
-            // page also holds a handler, those pages receive this result as well, and ListLocation
-            // can get the same items more than once.
             App.clientService.GettblLocationAsync(0, 0, 1000);
         }
 
         public Command GetUnitGoodsCommand { get; }
         private void GetUnitGoods()
         {
+            App.clientService.GettblClassDetailCompleted -= ClientGetUnitGoodsList_GettblClassDetailCompleted;
             App.clientService.GettblClassDetailCompleted += new EventHandler<GettblClassDetailCompletedEventArgs>(ClientGetUnitGoodsList_GettblClassDetailCompleted);
             App.clientService.GettblClassDetailAsync(9);
         }
@@ -779,6 +787,7 @@ namespace IxteVan.ViewModels
         #region Method
         private void ClientGetLocationList_GettblLocationCompleted(object sender, GettblLocationCompletedEventArgs e)
         {
+            App.clientService.GettblLocationCompleted -= ClientGetLocationList_GettblLocationCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string message = null;
@@ -831,6 +840,7 @@ namespace IxteVan.ViewModels
 
         private void ClientGetUnitGoodsList_GettblClassDetailCompleted(object sender, GettblClassDetailCompletedEventArgs e)
         {
+            App.clientService.GettblClassDetailCompleted -= ClientGetUnitGoodsList_GettblClassDetailCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string message = null;
@@ -863,22 +873,21 @@ namespace IxteVan.ViewModels
                                 ListUnitGoods.Add(item);
                             }
 
-                            // Each lookup uses Single(), and all four run in one try. An unused
-                            // extra slot whose ID matches no unit throws and leaves the slots
-                            // after it unset. The primary unit is already set by then, so saving
-                            // is still possible.
+                            // The primary unit uses Single(); an extra slot uses SingleOrDefault(),
+                            // so an unused slot (ID 0, no unit) stays unset without leaving the
+                            // slots after it unset too.
                             UnitSelected = ListUnitGoods.Where(a => a.ClassDetailCode == _detail.GoodsUnitID).Single();
                             UnitIndex = ListUnitGoods.IndexOf(UnitSelected);
 
                             // Slot numbering shifts by one as in the constructor: GoodsUnitID2
                             // belongs in Unit1, GoodsUnitID3 in Unit2, GoodsUnitID4 in Unit3.
-                            Unit1Selected = ListUnitGoods.Where(a => a.ClassDetailCode == _detail.GoodsUnitID2).Single();
+                            Unit1Selected = ListUnitGoods.Where(a => a.ClassDetailCode == _detail.GoodsUnitID2).SingleOrDefault();
                             Unit1Index = ListUnitGoods.IndexOf(Unit1Selected);
 
-                            Unit2Selected = ListUnitGoods.Where(a => a.ClassDetailCode == _detail.GoodsUnitID3).Single();
+                            Unit2Selected = ListUnitGoods.Where(a => a.ClassDetailCode == _detail.GoodsUnitID3).SingleOrDefault();
                             Unit2Index = ListUnitGoods.IndexOf(Unit2Selected);
 
-                            Unit3Selected = ListUnitGoods.Where(a => a.ClassDetailCode == _detail.GoodsUnitID4).Single();
+                            Unit3Selected = ListUnitGoods.Where(a => a.ClassDetailCode == _detail.GoodsUnitID4).SingleOrDefault();
                             Unit3Index = ListUnitGoods.IndexOf(Unit3Selected);
                         }
                     }

@@ -34,8 +34,8 @@ namespace IxteVan.ViewModels
 
             _navigation = navigation;
 
-            // The handler is added on each construction and never removed, so every popup opened
-            // so far adds its steps again when a later call completes.
+            // One handler at a time; it removes itself when the call completes.
+            App.clientService.GetRequestProcessCompleted -= ClientGetRequestProcess_GetRequestProcessCompleted;
             App.clientService.GetRequestProcessCompleted += ClientGetRequestProcess_GetRequestProcessCompleted;
             App.clientService.GetRequestProcessAsync(App.RequestID);
         }
@@ -67,6 +67,7 @@ namespace IxteVan.ViewModels
         /// </summary>
         private void ClientGetRequestProcess_GetRequestProcessCompleted(object sender, GetRequestProcessCompletedEventArgs e)
         {
+            App.clientService.GetRequestProcessCompleted -= ClientGetRequestProcess_GetRequestProcessCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string ketqua = null;

@@ -170,6 +170,7 @@ namespace IxteVan.ViewModels
         /// </summary>
         private void ClientDeleteRequestGoods_DeletetblRequestGoodsCompleted(object sender, DeletetblRequestGoodsCompletedEventArgs e)
         {
+            App.clientService.DeletetblRequestGoodsCompleted -= ClientDeleteRequestGoods_DeletetblRequestGoodsCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string ketqua = null;
@@ -219,20 +220,20 @@ namespace IxteVan.ViewModels
         {
             IsBusy = true;
             DoneThread = false;
-            // Action tells the shared completion handler which result field to fill and which wait
-            // flag to clear; 0 means first page.
+            // Action, handed to the call as its user state, tells the shared completion handler
+            // which result field to fill and which wait flag to clear; 0 means first page.
             Action = 0;
             resultWCFListDetail = string.Empty;
 
             RecordRequestStart = 0;
 
-            // Subscribes again on every call, so after n loads one completion runs the handler n
-            // times; the repeat runs only set the same field and flag again.
+            // One subscription per view model; the handler removes it once no load waits.
+            App.clientService.GetRequestDetailGoodsListCompleted -= ClientGetRequestListGoodsDetail_GetRequestDetailGoodsListCompleted;
             App.clientService.GetRequestDetailGoodsListCompleted += ClientGetRequestListGoodsDetail_GetRequestDetailGoodsListCompleted;
-            App.clientService.GetRequestDetailGoodsListAsync(App.userLogin, 0, RecordPerPage);
+            App.clientService.GetRequestDetailGoodsListAsync(App.userLogin, 0, RecordPerPage, Action);
 
-            // Waits for the completion handler to set DoneThread; on a network error the handler
-            // never sets it, so this loop does not end.
+            // Waits for the completion handler to set DoneThread, which it does on a network
+            // error too.
             while (!DoneThread)
             {
                 await Task.Delay(500);
@@ -241,11 +242,15 @@ namespace IxteVan.ViewModels
             try
             {
                 TableRequestGoodsDetailOfUser mySerializedObject = JsonConvert.DeserializeObject<TableRequestGoodsDetailOfUser>(resultWCFListDetail);
-                // The service reports no rows with a first row whose ID is 0; an empty table
-                // throws and the catch leaves the list unchanged.
-                if (mySerializedObject.table1[0].RequestGoodsID != 0)
+                // Any reply empties the list, so one with no rows (a first row whose ID is 0, or
+                // an empty table, which throws below) leaves it empty; a failed call leaves no
+                // reply and the list unchanged.
+                if (mySerializedObject != null)
                 {
                     ListRequestGoodsDetail.Clear();
+                }
+                if (mySerializedObject.table1[0].RequestGoodsID != 0)
+                {
                     foreach (RequestGoodsDetailOfUser request in mySerializedObject.table1)
                     {
                         // Status IDs map to colours; the same IDs 1 and 2 are the only statuses
@@ -304,8 +309,9 @@ namespace IxteVan.ViewModels
             
             resultWCFLoadMore = string.Empty;
 
+            App.clientService.GetRequestDetailGoodsListCompleted -= ClientGetRequestListGoodsDetail_GetRequestDetailGoodsListCompleted;
             App.clientService.GetRequestDetailGoodsListCompleted += ClientGetRequestListGoodsDetail_GetRequestDetailGoodsListCompleted;
-            App.clientService.GetRequestDetailGoodsListAsync(App.userLogin, RecordRequestStart, RecordPerPage);
+            App.clientService.GetRequestDetailGoodsListAsync(App.userLogin, RecordRequestStart, RecordPerPage, Action);
 
             // LoadMoreBusy works as the wait flag: the handler clears it when the result arrives.
             while (LoadMoreBusy)
@@ -364,11 +370,12 @@ namespace IxteVan.ViewModels
         }
 
         /// <summary>
-        /// Sends one completion to whichever load is waiting, based on Action at the time the
-        /// callback runs.
+        /// Sends one completion to the load that asked for it, by the Action handed over as the
+        /// call's user state, and ends that load's wait on an error too.
         /// </summary>
         private void ClientGetRequestListGoodsDetail_GetRequestDetailGoodsListCompleted(object sender, GetRequestDetailGoodsListCompletedEventArgs e)
         {
+            int action = (int)e.UserState;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string ketqua = null;
@@ -384,17 +391,25 @@ namespace IxteVan.ViewModels
                 if (!string.IsNullOrEmpty(ketqua))
                 {
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.CheckInternet, "OK");
+                    if (action == 0)
+                    {
+                        DoneThread = true;
+                    }
+                    else
+                    {
+                        LoadMoreBusy = false;
+                    }
                 }
                 else
                 {
                     try
                     {
-                        if (Action == 0)
+                        if (action == 0)
                         {
                             resultWCFListDetail = e.Result;
                             DoneThread = true;
                         }
-                        else if (Action == 1)
+                        else if (action == 1)
                         {
                             resultWCFLoadMore = e.Result;
                             LoadMoreBusy = false;
@@ -407,6 +422,10 @@ namespace IxteVan.ViewModels
                         LoadMoreBusy = false;
                     }
 
+                }
+                if (DoneThread && !LoadMoreBusy)
+                {
+                    App.clientService.GetRequestDetailGoodsListCompleted -= ClientGetRequestListGoodsDetail_GetRequestDetailGoodsListCompleted;
                 }
             });
         }

@@ -30,6 +30,15 @@ namespace IxteVan.Tests
             Assert.Contains("Checked in by: | Checker Pham", progress);
             Assert.Contains("==== page: Request ====", phone.Do("tap OK"));
             Assert.Contains("label: No data", phone.Do("row lv_request 1"));
+
+            // Without the service, a popup and a reload each alert once and stop waiting.
+            session.StopService();
+            Assert.Contains("ALERT Alert: Check your Internet connection", phone.Do("tap OK", "row lv_request 5"));
+            Assert.DoesNotContain("ALERT", phone.Do("answer ok"));
+            Assert.Contains("ALERT Alert: Check your Internet connection", phone.Do("tap OK", "refresh lv_request"));
+            var failed = phone.Do("answer ok");
+            Assert.DoesNotContain("ALERT", failed);
+            Assert.DoesNotContain("(refreshing)", failed);
         }
 
         [Fact]
@@ -63,11 +72,22 @@ namespace IxteVan.Tests
             Assert.Contains("Please choose a priority", phone.Do("toggle sw_veryhigh", "tap Save"));
             phone.Do("answer ok", "toggle sw_high");
             Assert.Contains("Choose a unit or change the quantity", phone.Do("type Quantity 0", "tap Save"));
-            phone.Do("answer ok", "type Quantity 6");
+            Assert.Contains("Choose a unit or change the quantity", phone.Do("answer ok", "type Quantity 1..5", "tap Save"));
+            Assert.Contains("Choose a unit or change the quantity", phone.Do("answer ok", "type Quantity 6", "type \"Quantity 3\" 5..0", "tap Save"));
+            phone.Do("answer ok", "type \"Quantity 3\" 0");
 
             var list = phone.Do("tap Save");
             Assert.Contains("==== page: Request ====", list);
-            Assert.Matches(@"#1: Request code: \| RG000007 \| Priority: \| High .*Remark: \| Urgent tools, fragile \| Quantity: \| 6 \| Pallet", list);
+            Assert.Matches(@"#1: Request code: \| RG000007 \| Priority: \| High .*Remark: \| Urgent tools, fragile \| Quantity: \| 6 \| Pallet \| Quantity 2: \| 6 \| Carton \| Quantity 3: \| 0 \| Quantity 4: \| 2 \| Piece", list);
+
+            // The unused slot between two used ones loads as none; a save without the service ends.
+            var again = phone.Do("action lv_request 1 Edit");
+            Assert.Contains("picker Unit 3: Pallet | Carton | Kg | Piece => (none)", again);
+            Assert.Contains("picker Unit 4: Pallet | Carton | Kg | Piece => Piece", again);
+            session.StopService();
+            Assert.Contains("ALERT Alert: Check your Internet connection", phone.Do("tap Save"));
+            Assert.Contains("ALERT Alert: You can't edit this request", phone.Do("answer ok"));
+            Assert.Contains("==== page: Request ====", phone.Do("answer ok"));
         }
     }
 
