@@ -349,8 +349,12 @@ namespace IxteVan.ViewModels
                 return;
             }
 
-            //Check Unit + More = Qty
-            if (UnitSelected == null || string.IsNullOrEmpty(QuantityOfGoodsUnit) || decimal.Parse(QuantityOfGoodsUnit) == decimal.Zero) 
+            //Check Unit + More = Qty; a quantity that doesn't parse, in the main slot or in an
+            //extra slot with a unit, fails this check too
+            if (UnitSelected == null || string.IsNullOrEmpty(QuantityOfGoodsUnit) || !decimal.TryParse(QuantityOfGoodsUnit, out decimal quantity) || quantity == decimal.Zero
+                || Unit1Selected != null && !string.IsNullOrEmpty(QuantityOfGoodsUnit1) && !decimal.TryParse(QuantityOfGoodsUnit1, out _)
+                || Unit2Selected != null && !string.IsNullOrEmpty(QuantityOfGoodsUnit2) && !decimal.TryParse(QuantityOfGoodsUnit2, out _)
+                || Unit3Selected != null && !string.IsNullOrEmpty(QuantityOfGoodsUnit3) && !decimal.TryParse(QuantityOfGoodsUnit3, out _)) 
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
@@ -435,7 +439,8 @@ namespace IxteVan.ViewModels
             try
             {
                 // The extra units are optional. Each one is filled in only when it has a unit and
-                // a non-zero quantity; a bad number just skips that unit.
+                // a non-zero quantity; the check above has refused a bad number, so only an empty
+                // quantity skips that unit.
                 if (Unit1Selected != null && QuantityOfGoodsUnit1 != null && decimal.Parse(QuantityOfGoodsUnit1) != decimal.Zero)
                 {
                     Detail.GoodsUnitID1 = Unit1Selected.ClassDetailCode;
@@ -532,14 +537,14 @@ namespace IxteVan.ViewModels
         private async Task GetLocation()
         {
             // The result string doubles as a done flag: the loop below waits until the completion
-            // handler stores a non-empty result.
+            // handler stores a result, or null when the call failed.
             resultLocation = string.Empty;
-            // A handler is attached on every call and never removed, so repeated calls add more
-            // handlers to the shared client.
+            // One handler at a time; it removes itself when the result arrives.
+            App.clientService.GettblLocationCompleted -= ClientGetLocationList_GettblLocationCompleted;
             App.clientService.GettblLocationCompleted += ClientGetLocationList_GettblLocationCompleted;
             App.clientService.GettblLocationAsync(0, 0, 1000);
-            // If the service call fails, the handler shows an alert and leaves the result empty,
-            // so this loop keeps waiting.
+            // If the service call fails, the handler shows an alert and sets the result to null,
+            // which ends this loop and fails the parse below.
             while (resultLocation == string.Empty)
             {
                 await Task.Delay(200);
@@ -547,6 +552,7 @@ namespace IxteVan.ViewModels
             try
             {
                 TableLocation table = JsonConvert.DeserializeObject<TableLocation>(resultLocation);
+                ListLocation.Clear();
                 foreach (Location location in table.Table1)
                 {
                     // Sites with an empty name are left out of the picker.
@@ -562,6 +568,7 @@ namespace IxteVan.ViewModels
         private async Task GetUnitGoods()
         {
             resultUnit = string.Empty;
+            App.clientService.GettblClassDetailCompleted -= ClientGetUnitGoodsList_GettblClassDetailCompleted;
             App.clientService.GettblClassDetailCompleted += ClientGetUnitGoodsList_GettblClassDetailCompleted;
                 App.clientService.GettblClassDetailAsync(9);
             while (resultUnit == string.Empty)
@@ -592,6 +599,7 @@ namespace IxteVan.ViewModels
 
         private void ClientGetLocationList_GettblLocationCompleted(object sender, GettblLocationCompletedEventArgs e)
         {
+            App.clientService.GettblLocationCompleted -= ClientGetLocationList_GettblLocationCompleted;
             // Service completion events are raised off the UI thread, so the alert and the field
             // write are posted to the main thread.
             Device.BeginInvokeOnMainThread(async () =>
@@ -611,6 +619,7 @@ namespace IxteVan.ViewModels
                 if (!String.IsNullOrEmpty(errorMessage))
                 {
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.CheckInternet, "OK");
+                    resultLocation = null;
                 }
                 else
                 {
@@ -627,6 +636,7 @@ namespace IxteVan.ViewModels
 
         private void ClientGetUnitGoodsList_GettblClassDetailCompleted(object sender, GettblClassDetailCompletedEventArgs e)
         {
+            App.clientService.GettblClassDetailCompleted -= ClientGetUnitGoodsList_GettblClassDetailCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string errorMessage = null;
@@ -644,6 +654,7 @@ namespace IxteVan.ViewModels
                 if (!String.IsNullOrEmpty(errorMessage))
                 {
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.CheckInternet, "OK");
+                    resultUnit = null;
                 }
                 else
                 {

@@ -162,6 +162,8 @@ namespace IxteVan.ViewModels
                 return requestCommandID;
             }
         }
+        // Set when a line could not be added.
+        private bool requestGoodsFailed;
         private int requestGoodsID;
         public int RequestGoodsID
         {
@@ -185,14 +187,20 @@ namespace IxteVan.ViewModels
         private void AddRequestCommand()
         {
             DoneThreadRC = false;
+            RequestCommandID = 0;
+            App.clientService.AddtblRequestCommandCompleted -= ClientNewRequest_AddtblRequestCommandCompleted;
             App.clientService.AddtblRequestCommandCompleted += ClientNewRequest_AddtblRequestCommandCompleted;
             // The picker index is zero-based and the service type IDs start at 1, so index 0 is
             // sent as type 1.
             App.clientService.AddtblRequestCommandAsync(RequestTypeSelected + 1, "Mobile", App.userID);
         }
 
+        /// <summary>
+        /// A failed call leaves RequestCommandID at 0, which stops Confirm before any line is sent.
+        /// </summary>
         private void ClientNewRequest_AddtblRequestCommandCompleted(object sender, AddtblRequestCommandCompletedEventArgs e)
         {
+            App.clientService.AddtblRequestCommandCompleted -= ClientNewRequest_AddtblRequestCommandCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string errorMessage = null;
@@ -210,6 +218,7 @@ namespace IxteVan.ViewModels
                 if (!String.IsNullOrEmpty(errorMessage))
                 {
                     await Application.Current.MainPage.DisplayAlert(AppResources.Alert, AppResources.CheckInternet, "OK");
+                    DoneThreadRC = true;
                 }
                 else
                 {
@@ -218,7 +227,7 @@ namespace IxteVan.ViewModels
                         RequestCommandID = e.Result;
                         DoneThreadRC = true;
                     }
-                    catch (Exception) { RequestCommandID = 0; }
+                    catch (Exception) { RequestCommandID = 0; DoneThreadRC = true; }
                 }
             });
         }
@@ -239,13 +248,14 @@ namespace IxteVan.ViewModels
         }
         private async Task AddAllRequestGoods()
         {
+            requestGoodsFailed = false;
             foreach (RequestGoodsDetail requestGoods in ListRequestGoodsDetail)
             {
                 // The short pause before each line spaces out the calls to the service.
                 await Task.Delay(200);
                 DoneThreadRG = false;
-                // One handler is added per line and never removed, so later completions run the
-                // handler more than once; each run only sets the same fields.
+                // One handler per line; it removes itself when the line's result arrives.
+                App.clientService.AddtblRequestGoodsCompleted -= ClientAddRequestGoods_AddtblRequestGoodsCompleted;
                 App.clientService.AddtblRequestGoodsCompleted += ClientAddRequestGoods_AddtblRequestGoodsCompleted;
                 App.clientService.AddtblRequestGoodsAsync(requestGoods.RequestCommandID,
                     requestGoods.FromLocationID,
@@ -262,14 +272,17 @@ namespace IxteVan.ViewModels
                     requestGoods.GoodsUnitID3, requestGoods.QuantityOfGoodsUnit3, requestGoods.PriorityID
                     );
                 // Lines are sent one at a time. The flag is also set to true on error, so a failed
-                // line does not stall the loop.
+                // line does not stall the loop; it leaves RequestGoodsID at 0 and gets no mail.
                 while(DoneThreadRG == false)
                 {
                     await Task.Delay(200);
                 }
 
                 //Send Mail Booking Alert
-                App.clientService.SentMailBookingAlertAsync(RequestGoodsID);
+                if (RequestGoodsID != 0)
+                {
+                    App.clientService.SentMailBookingAlertAsync(RequestGoodsID);
+                }
 
 
                 // Per-line fields are sent as given, except for the 0, 0, "" and 1 arguments,
@@ -282,6 +295,7 @@ namespace IxteVan.ViewModels
         }
         private void ClientAddRequestGoods_AddtblRequestGoodsCompleted(object sender, AddtblRequestGoodsCompletedEventArgs e)
         {
+            App.clientService.AddtblRequestGoodsCompleted -= ClientAddRequestGoods_AddtblRequestGoodsCompleted;
             Device.BeginInvokeOnMainThread(async () =>
             {
                 string errorMessage = null;
@@ -298,6 +312,8 @@ namespace IxteVan.ViewModels
 
                 if (!String.IsNullOrEmpty(errorMessage))
                 {
+                    RequestGoodsID = 0;
+                    requestGoodsFailed = true;
                     DoneThreadRG = true;
                     await Application.Current.MainPage.DisplayAlert(AppResources.Error, errorMessage, "OK", AppResources.Cancel);
                 }
@@ -308,7 +324,7 @@ namespace IxteVan.ViewModels
                         RequestGoodsID = e.Result;
                         DoneThreadRG = true;
                     }
-                    catch (Exception) { DoneThreadRG = true; }
+                    catch (Exception) { RequestGoodsID = 0; requestGoodsFailed = true; DoneThreadRG = true; }
                 }
             });
         }
@@ -324,13 +340,19 @@ namespace IxteVan.ViewModels
                     {
                         // Order matters: the command ID must exist before the lines are sent, so
                         // this waits on DoneThreadRC and then on DoneThread. If the command call
-                        // fails, DoneThreadRC never turns true and the loading page stays open.
+                        // fails, no line is sent and the page stays with its lines for another try.
                         DoneThread = false;
                         await _navigation.PushModalAsync(new LoadingPage());
                         AddRequestCommand();
                         while (!DoneThreadRC)
                         {
                             await Task.Delay(200);
+                        }
+                        if (RequestCommandID == 0)
+                        {
+                            await _navigation.PopModalAsync();
+                            await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmFail, AppResources.Uncompleted, "Ok");
+                            return;
                         }
                         AddRequestGoodsDetailProperty(RequestCommandID);
                         while (!DoneThread)
@@ -339,14 +361,18 @@ namespace IxteVan.ViewModels
                         }
                         await _navigation.PopModalAsync();
 
-                        await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmComplete, "", "Ok");
+                        if (requestGoodsFailed)
+                            await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmFail, AppResources.Uncompleted, "Ok");
+                        else
+                            await Application.Current.MainPage.DisplayAlert(AppResources.ConfirmComplete, "", "Ok");
                         await _navigation.PopAsync();
                         // Tells the request list page to reload after the submit.
                         MessagingCenter.Send(this, "RefreshRequestPage", "Refresh");
                         MessagingCenter.Unsubscribe<string>(this, "RefreshRequestPage");
+                        MessagingCenter.Unsubscribe<NewRequestDetailGoodsViewModel, RequestGoodsDetail>(this, "RequestGoodsDetail");
                     }
                     // The stored lines are cleared whether the user confirmed or cancelled the
-                    // dialog.
+                    // dialog, but kept when no request could be made.
                     App.RemoveListRequestTemp();
                 });
             }
@@ -371,7 +397,7 @@ namespace IxteVan.ViewModels
                     {
                         // Closing with lines present asks first and then drops the stored lines.
                         // An empty list closes at once.
-                        MessagingCenter.Unsubscribe<RequestGoodsDetail>(this, "RequestGoodsDetail");
+                        MessagingCenter.Unsubscribe<NewRequestDetailGoodsViewModel, RequestGoodsDetail>(this, "RequestGoodsDetail");
                         App.RemoveListRequestTemp();
                         await _navigation.PopAsync();
                     }

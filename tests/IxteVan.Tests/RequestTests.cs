@@ -127,6 +127,14 @@ namespace IxteVan.Tests
             Assert.Contains("Booking alert: Requester Nguyen booked RG000008: Warehouse A -> Port C, 3", session.ServiceOutput);
             Assert.Contains("booked RG000009: Factory B -> Office D, 1.5 Kg", session.ServiceOutput);
             Assert.DoesNotContain("#1: Priority", phone.Do("tap FAB"));
+
+            // Without the service, confirm fails and the draft stays.
+            AddGoodsLine(phone, "Port C", "Office D", "Crates", "4", "Piece");
+            session.StopService();
+            Assert.Contains("ALERT Alert: Check your Internet connection", phone.Do("tap Confirm", "answer ok"));
+            Assert.Contains("ALERT Confirmation failed: Not completed", phone.Do("answer ok"));
+            Assert.Contains("==== page: New request ====", phone.Do("answer ok"));
+            Assert.Contains("Remark: | Crates", phone.Do("back", "tap FAB"));
         }
 
         [Fact]
@@ -138,6 +146,9 @@ namespace IxteVan.Tests
             phone.Do("menu", "tap btn_request", "tap FAB");
             AddGoodsLine(phone, "Warehouse A", "Port C", "Labels", "3", "Carton");
             AddGoodsLine(phone, "Factory B", "Office D", "Forms", "2", "Kg");
+            Assert.Contains("ALERT Alert: Choose a unit or change the quantity", phone.Do("tap Goods", "pick \"From location\" \"Port C\"",
+                "pick \"To location\" \"Office D\"", "type Remark Crates", "type Quantity 1..5", "pick Unit Kg", "tap Add"));
+            phone.Do("answer ok", "back");
             var after = phone.Do("action list 1 Delete");
             Assert.DoesNotContain("Labels", after);
             Assert.Contains("#1: Priority: | Normal | From: | Factory B", after);
